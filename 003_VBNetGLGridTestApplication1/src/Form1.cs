@@ -1,0 +1,85 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace VBNetGLGridTestApplication1
+{
+	public partial class Form1 : System.Windows.Forms.Form
+	{
+	    /// <summary>
+	    /// The ActiveX grid and the file dialogs need a single-threaded apartment.
+	    /// </summary>
+	    [System.STAThreadAttribute()]
+	    public static void Main()
+	    {
+	        // The default Form1 instance is created on first access and reused on this thread.
+	        global::System.Windows.Forms.Application.Run(My.MyProject.Forms.Form1);
+	    }
+
+	    public Form1()
+	    {
+		    Load += Form1_Load;
+	        // The static list is shared, so additions are locked; weak references keep the list
+	        // from holding the form alive.
+	        lock (__ENCList)
+		        __ENCList.Add(new global::System.WeakReference(this));
+            InitializeComponent();
+	    }
+        private static System.Collections.Generic.List<global::System.WeakReference> __ENCList = new System.Collections.Generic.List<global::System.WeakReference>();
+
+	    private System.ComponentModel.IContainer components;
+
+	private void Button2_Click(object sender, System.EventArgs e) {
+	    object selectRow = "A";
+	    var selectRowType = default(GLGrid.SortType);
+	        selectRowType = GLGrid.SortType.SortLastArrowUp;
+	    var selectRowAll = default(bool);
+	        selectRowAll = true;
+	    object actualRow = "B";
+	    var actualRowType = default(GLGrid.SortType);
+	        actualRowType = GLGrid.SortType.SortLastArrowUp;
+	    var actualRowAll = default(bool);
+	        actualRowAll = true;
+	    // SelectionSort takes every argument by ref, so each column name, sort type and flag must
+	    // sit in a local variable, with the column names typed as object, rather than be passed as
+	    // literals.
+	    AxGLGridControl1.SelectionSort(ref selectRow, ref selectRowType, ref selectRowAll, ref actualRow, ref actualRowType, ref actualRowAll);
+	}
+
+	private void Button3_Click(object sender, System.EventArgs e) {
+	    AxGLGridControl1.SelectionSortMenu();
+	}
+
+	private void Button4_Click(object sender, System.EventArgs e) {
+	}
+
+	private void Button5_Click(object sender, System.EventArgs e) {
+	    AxGLGridControl1.ShowGridPropertyMenu();
+	}
+
+	private void Button7_Click(object sender, System.EventArgs e) {
+	    OpenFileDialog1.ShowDialog();
+	    var FileName = OpenFileDialog1.FileName;
+	    // The file name is copied into a local because a property cannot be passed by ref.
+	    AxGLGridControl1.LoadTemplate(ref FileName);
+	}
+
+	private void Button8_Click(object sender, System.EventArgs e) {
+	    SaveFileDialog1.ShowDialog();
+	    var FileName = SaveFileDialog1.FileName;
+	    AxGLGridControl1.SaveTemplate(ref FileName);
+
+	}
+    private global::System.Windows.Forms.Button _Button1;
+    private global::System.Windows.Forms.Button _Button2;
+    private global::System.Windows.Forms.Button _Button3;
+    private global::System.Windows.Forms.Button _Button4;
+    private global::System.Windows.Forms.Button _Button5;
+    private global::System.Windows.Forms.Button _Button6;
+    private global::System.Windows.Forms.SaveFileDialog _SaveFileDialog1;
+    private global::System.Windows.Forms.OpenFileDialog _OpenFileDialog1;
+    private global::System.Windows.Forms.Button _Button7;
+    private global::AxGLGrid.AxGLGridControl _AxGLGridControl1;
+    private global::System.Windows.Forms.Button _Button8;
+	}
+}
