@@ -24,7 +24,7 @@ namespace AxGLGrid
 		/// Set only by AttachInterfaces. While it is null, every member below throws
 		/// InvalidActiveXStateException instead of reaching the control.
 		/// </summary>
-		private GLGrid._GLGridControl ocx;
+		private GLGrid.GLGridControl___v0 ocx;
 		/// <summary>
 		/// Kept in a field so the sink object stays referenced for as long as the connection point
 		/// holds it.
@@ -265,7 +265,7 @@ namespace AxGLGrid
 			}
 		}
 		/// <summary>
-		/// The lowercase name mirrors the control's member as it stands. The value is a 16-bit
+		/// The lowercase name is the wrapper's own; the control's member is Row. The value is a 16-bit
 		/// short, so indexes above 32767 cannot be expressed here.
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(1073938442)]
@@ -277,7 +277,7 @@ namespace AxGLGrid
 				{
 					throw new InvalidActiveXStateException("row", ActiveXInvokeKind.PropertyGet);
 				}
-				return ocx.row;
+				return ocx.Row;
 			}
 			set
 			{
@@ -285,7 +285,7 @@ namespace AxGLGrid
 				{
 					throw new InvalidActiveXStateException("row", ActiveXInvokeKind.PropertySet);
 				}
-				ocx.row = value;
+				ocx.Row = value;
 			}
 		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(1073938443)]
@@ -297,7 +297,7 @@ namespace AxGLGrid
 				{
 					throw new InvalidActiveXStateException("col", ActiveXInvokeKind.PropertyGet);
 				}
-				return ocx.col;
+				return ocx.Col;
 			}
 			set
 			{
@@ -305,7 +305,7 @@ namespace AxGLGrid
 				{
 					throw new InvalidActiveXStateException("col", ActiveXInvokeKind.PropertySet);
 				}
-				ocx.col = value;
+				ocx.Col = value;
 			}
 		}
 		/// <summary>
@@ -525,7 +525,7 @@ namespace AxGLGrid
 			// variables. The lines after the call copy slots 0 to 2 back out, and the value
 			// returned in slot 3 is dropped.
 			Args = new object[] { gstyle, color1, color2, 0 };
-			targetType = typeof(GLGrid._GLGridControl);
+			targetType = typeof(GLGrid.GLGridControl___v0);
 			// GetMethod by name alone works only while the interface declares a single SetStyle; a
 			// second overload would make the lookup ambiguous.
 			TargetMethod = targetType.GetMethod("SetStyle");
@@ -559,7 +559,7 @@ namespace AxGLGrid
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_EnableViewScroll", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_EnableViewScroll_retVal = ocx.EnableViewScroll;
+			get_EnableViewScroll_retVal = ocx.get_EnableViewScroll();
 			return get_EnableViewScroll_retVal;
 		}
 
@@ -601,7 +601,7 @@ namespace AxGLGrid
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_ResizableRows", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_ResizableRows_retVal = ocx.ResizableRows;
+			get_ResizableRows_retVal = ocx.get_ResizableRows();
 			return get_ResizableRows_retVal;
 		}
 
@@ -610,7 +610,7 @@ namespace AxGLGrid
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_EnableMouseZoom", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_EnableMouseZoom_retVal = ocx.EnableMouseZoom;
+			get_EnableMouseZoom_retVal = ocx.get_EnableMouseZoom();
 			return get_EnableMouseZoom_retVal;
 		}
 
@@ -623,7 +623,7 @@ namespace AxGLGrid
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_ColWidths", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_ColWidths_retVal = ocx.ColWidths;
+			get_ColWidths_retVal = ocx.get_ColWidths();
 			return get_ColWidths_retVal;
 		}
 
@@ -632,7 +632,7 @@ namespace AxGLGrid
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_RowHeights", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_RowHeights_retVal = ocx.RowHeights;
+			get_RowHeights_retVal = ocx.get_RowHeights();
 			return get_RowHeights_retVal;
 		}
 
@@ -813,7 +813,7 @@ namespace AxGLGrid
 			// Type.Missing marks key2 as omitted to the COM call instead of passing null. The
 			// array order must match the parameter order of the six-argument method.
 			Args = new object[] { key1, (object)type1, (object)ascending1, Type.Missing, (object)default(SortType), (object)false };
-			targetType = typeof(GLGrid._GLGridControl);
+			targetType = typeof(GLGrid.GLGridControl___v0);
 			// Looked up by name only, as in SetStyle. This works only while one SelectionSort is
 			// declared on the interface.
 			TargetMethod = targetType.GetMethod("SelectionSort");
@@ -872,7 +872,7 @@ namespace AxGLGrid
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_AutoRedraw", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_AutoRedraw_retVal = ocx.AutoRedraw;
+			get_AutoRedraw_retVal = ocx.get_AutoRedraw();
 			return get_AutoRedraw_retVal;
 		}
 
@@ -888,7 +888,7 @@ namespace AxGLGrid
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_Cell", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_Cell_retVal = ocx.get_Cell(ref row, ref col);
+			get_Cell_retVal = ocx[row, col];
 			return get_Cell_retVal;
 		}
 
@@ -910,7 +910,7 @@ namespace AxGLGrid
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_Font", ActiveXInvokeKind.MethodInvoke);
 			}
-			tempFont = ocx.Font;
+			tempFont = ocx.get_Font();
 			get_Font_retVal = GetFontFromIFont(tempFont);
 			return get_Font_retVal;
 		}
@@ -920,7 +920,7 @@ namespace AxGLGrid
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_ShowCellPropertyMenuItem", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_ShowCellPropertyMenuItem_retVal = ocx.ShowCellPropertyMenuItem;
+			get_ShowCellPropertyMenuItem_retVal = ocx.get_ShowCellPropertyMenuItem();
 			return get_ShowCellPropertyMenuItem_retVal;
 		}
 
@@ -929,7 +929,7 @@ namespace AxGLGrid
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_ShowGridPropertyMenuItem", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_ShowGridPropertyMenuItem_retVal = ocx.ShowGridPropertyMenuItem;
+			get_ShowGridPropertyMenuItem_retVal = ocx.get_ShowGridPropertyMenuItem();
 			return get_ShowGridPropertyMenuItem_retVal;
 		}
 
@@ -938,7 +938,7 @@ namespace AxGLGrid
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_Cols", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_Cols_retVal = ocx.Cols;
+			get_Cols_retVal = ocx.get_Cols();
 			return get_Cols_retVal;
 		}
 
@@ -947,7 +947,7 @@ namespace AxGLGrid
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_Rows", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_Rows_retVal = ocx.Rows;
+			get_Rows_retVal = ocx.get_Rows();
 			return get_Rows_retVal;
 		}
 
@@ -961,7 +961,7 @@ namespace AxGLGrid
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_HeadSelColor", ActiveXInvokeKind.MethodInvoke);
 			}
-			tempColor = ocx.HeadSelColor;
+			tempColor = ocx.get_HeadSelColor();
 			get_HeadSelColor_retVal = GetColorFromOleColor(tempColor);
 			return get_HeadSelColor_retVal;
 		}
@@ -990,7 +990,7 @@ namespace AxGLGrid
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_ColsHeaderValue", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_ColsHeaderValue_retVal = ocx.ColsHeaderValue;
+			get_ColsHeaderValue_retVal = ocx.get_ColsHeaderValue();
 			return get_ColsHeaderValue_retVal;
 		}
 
@@ -999,7 +999,7 @@ namespace AxGLGrid
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_ColsHeaderHeight", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_ColsHeaderHeight_retVal = ocx.ColsHeaderHeight;
+			get_ColsHeaderHeight_retVal = ocx.get_ColsHeaderHeight();
 			return get_ColsHeaderHeight_retVal;
 		}
 
@@ -1024,7 +1024,7 @@ namespace AxGLGrid
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_RowsHeaderWidth", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_RowsHeaderWidth_retVal = ocx.RowsHeaderWidth;
+			get_RowsHeaderWidth_retVal = ocx.get_RowsHeaderWidth();
 			return get_RowsHeaderWidth_retVal;
 		}
 
@@ -1033,7 +1033,7 @@ namespace AxGLGrid
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_RowsHeaderValue", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_RowsHeaderValue_retVal = ocx.RowsHeaderValue;
+			get_RowsHeaderValue_retVal = ocx.get_RowsHeaderValue();
 			return get_RowsHeaderValue_retVal;
 		}
 
@@ -1042,7 +1042,7 @@ namespace AxGLGrid
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_ResizableCols", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_ResizableCols_retVal = ocx.ResizableCols;
+			get_ResizableCols_retVal = ocx.get_ResizableCols();
 			return get_ResizableCols_retVal;
 		}
 
@@ -1051,7 +1051,7 @@ namespace AxGLGrid
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_Zoom", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_Zoom_retVal = ocx.Zoom;
+			get_Zoom_retVal = ocx.get_Zoom();
 			return get_Zoom_retVal;
 		}
 
@@ -1090,14 +1090,14 @@ namespace AxGLGrid
 		}
 
 		/// <summary>
-		/// If the object does not implement _GLGridControl, the cast fails quietly and ocx stays
+		/// If the object does not implement GLGridControl___v0, the cast fails quietly and ocx stays
 		/// null. Later calls then surface as InvalidActiveXStateException rather than here.
 		/// </summary>
 		protected override void AttachInterfaces()
 		{
 			try
 			{
-				ocx = (GLGrid._GLGridControl)GetOcx();
+				ocx = (GLGrid.GLGridControl___v0)GetOcx();
 			}
 			catch (Exception)
 			{

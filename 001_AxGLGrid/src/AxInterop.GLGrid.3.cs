@@ -24,6 +24,10 @@ namespace AxGLGrid {
             System.EventArgs e = new System.EventArgs();
             parent.RaiseOnClosed(parent, e);
           }
+          public virtual void TabClosed() {
+            System.EventArgs e = new System.EventArgs();
+            parent.RaiseOnTabClosed(parent, e);
+          }
     }
     
     /// <summary>

@@ -14,7 +14,7 @@ namespace AxGLGrid
 		/// there fails. Every member checks it first and throws InvalidActiveXStateException
 		/// instead of a NullReferenceException.
 		/// </summary>
-		private GLGrid._GLComboBox ocx;
+		private GLGrid.GLComboBox___v0 ocx;
 
 		/// <summary>
 		/// Kept in a field so the sink object stays alive for as long as the connection uses it.
@@ -202,7 +202,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ListIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.ListIndex;
+			short result = ocx.get_ListIndex();
 			return result;
 		}
 
@@ -304,7 +304,7 @@ namespace AxGLGrid
 			};
 			// GetMethod looks up Init by name alone, so it relies on that name resolving to a
 			// single method on the interface.
-			System.Type typeFromHandle = typeof(GLGrid._GLComboBox);
+			System.Type typeFromHandle = typeof(GLGrid.GLComboBox___v0);
 			System.Reflection.MethodInfo method = typeFromHandle.GetMethod("Init");
 			method.Invoke(ocx, _p);
 			// Unboxing needs the slot to still hold a short. Any other type written there throws
@@ -331,7 +331,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ListMaxLength", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.ListMaxLength;
+			short result = ocx.get_ListMaxLength();
 			return result;
 		}
 
@@ -341,7 +341,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ComboBoxType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			GLGrid.ComboBoxTypeEnum result = ocx.ComboBoxType;
+			GLGrid.ComboBoxTypeEnum result = ocx.get_ComboBoxType();
 			return result;
 		}
 
@@ -355,7 +355,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_BorderColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			uint oleColor = ocx.BorderColor;
+			uint oleColor = ocx.get_BorderColor();
 			return System.Windows.Forms.AxHost.GetColorFromOleColor(oleColor);
 		}
 
@@ -365,7 +365,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_BackColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			uint oleColor = ocx.BackColor;
+			uint oleColor = ocx.get_BackColor();
 			return System.Windows.Forms.AxHost.GetColorFromOleColor(oleColor);
 		}
 
@@ -375,7 +375,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_BorderStyle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			uint oleColor = ocx.BorderStyle;
+			uint oleColor = ocx.get_BorderStyle();
 			return System.Windows.Forms.AxHost.GetColorFromOleColor(oleColor);
 		}
 
@@ -389,7 +389,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Font", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			stdole.StdFont pVar = ocx.Font;
+			stdole.StdFont pVar = ocx.get_Font();
 			return System.Windows.Forms.AxHost.GetFontFromIFont(pVar);
 		}
 
@@ -399,7 +399,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_text", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.text;
+			string result = ocx.get_text();
 			return result;
 		}
 
@@ -412,7 +412,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_List", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object result = ocx.List;
+			object result = ocx.get_List();
 			return result;
 		}
 
@@ -422,7 +422,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ListExtensible", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool result = ocx.ListExtensible;
+			bool result = ocx.get_ListExtensible();
 			return result;
 		}
 
@@ -432,7 +432,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_TextAlign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			VBRUN.AlignmentConstants result = ocx.TextAlign;
+			VBRUN.AlignmentConstants result = ocx.get_TextAlign();
 			return result;
 		}
 
@@ -442,7 +442,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_TextColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			uint oleColor = ocx.TextColor;
+			uint oleColor = ocx.get_TextColor();
 			return System.Windows.Forms.AxHost.GetColorFromOleColor(oleColor);
 		}
 
@@ -452,7 +452,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Left", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.Left;
+			short result = ocx.get_Left();
 			return result;
 		}
 
@@ -462,7 +462,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Top", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.Top;
+			short result = ocx.get_Top();
 			return result;
 		}
 
@@ -507,7 +507,7 @@ namespace AxGLGrid
 		{
 			try
 			{
-				this.ocx = (GLGrid._GLComboBox)this.GetOcx();
+				this.ocx = (GLGrid.GLComboBox___v0)this.GetOcx();
 			}
 			catch (System.Exception)
 			{
@@ -571,7 +571,7 @@ namespace AxGLGrid
 	[System.ComponentModel.DefaultEvent("ClickEvent")]
 	public class AxGLButton : System.Windows.Forms.AxHost
 	{
-		private GLGrid._GLButton ocx;
+		private GLGrid.GLButton___v1 ocx;
 
 		private AxGLButtonEventMulticaster eventMulticaster;
 
@@ -640,7 +640,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_TextAlignment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			VBRUN.AlignmentConstants result = ocx.TextAlignment;
+			VBRUN.AlignmentConstants result = ocx.get_TextAlignment();
 			return result;
 		}
 
@@ -650,7 +650,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_text", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.text;
+			string result = ocx.get_text();
 			return result;
 		}
 
@@ -660,7 +660,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_TextColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			uint oleColor = ocx.TextColor;
+			uint oleColor = ocx.get_TextColor();
 			return System.Windows.Forms.AxHost.GetColorFromOleColor(oleColor);
 		}
 
@@ -670,7 +670,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_BorderColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			uint oleColor = ocx.BorderColor;
+			uint oleColor = ocx.get_BorderColor();
 			return System.Windows.Forms.AxHost.GetColorFromOleColor(oleColor);
 		}
 
@@ -683,7 +683,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Picture", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			stdole.StdPicture pVar = ocx.Picture;
+			stdole.StdPicture pVar = ocx.get_Picture();
 			return System.Windows.Forms.AxHost.GetPictureFromIPicture(pVar);
 		}
 
@@ -693,7 +693,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PictureColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			uint oleColor = ocx.PictureColor;
+			uint oleColor = ocx.get_PictureColor();
 			return System.Windows.Forms.AxHost.GetColorFromOleColor(oleColor);
 		}
 
@@ -703,7 +703,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Font", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			stdole.StdFont pVar = ocx.Font;
+			stdole.StdFont pVar = ocx.get_Font();
 			return System.Windows.Forms.AxHost.GetFontFromIFont(pVar);
 		}
 
@@ -713,7 +713,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_BackColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			uint oleColor = ocx.BackColor;
+			uint oleColor = ocx.get_BackColor();
 			return System.Windows.Forms.AxHost.GetColorFromOleColor(oleColor);
 		}
 
@@ -723,7 +723,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ButtonStyle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			GLGrid.GlButtonStyle result = ocx.ButtonStyle;
+			GLGrid.GlButtonStyle result = ocx.get_ButtonStyle();
 			return result;
 		}
 
@@ -733,7 +733,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_TextToolTip", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.TextToolTip;
+			string result = ocx.get_TextToolTip();
 			return result;
 		}
 
@@ -743,7 +743,7 @@ namespace AxGLGrid
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_SelColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			uint oleColor = ocx.SelColor;
+			uint oleColor = ocx.get_SelColor();
 			return System.Windows.Forms.AxHost.GetColorFromOleColor(oleColor);
 		}
 
@@ -797,7 +797,7 @@ namespace AxGLGrid
 		{
 			try
 			{
-				this.ocx = (GLGrid._GLButton)this.GetOcx();
+				this.ocx = (GLGrid.GLButton___v1)this.GetOcx();
 			}
 			catch (System.Exception)
 			{

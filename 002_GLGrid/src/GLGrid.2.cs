@@ -170,7 +170,7 @@ namespace GLGrid
 	[System.Runtime.InteropServices.GuidAttribute("2A995166-1B49-425E-A2F9-BC446D7BEDA3")]
 	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	[System.Runtime.InteropServices.ComImportAttribute()]
-	public interface GListSelectControl___v0
+	public interface _GListSelectControl
 	{
 		[System.Runtime.InteropServices.DispIdAttribute(1745027079)]
 		[System.Runtime.CompilerServices.SpecialNameAttribute()]

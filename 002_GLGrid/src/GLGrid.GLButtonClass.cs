@@ -149,5 +149,7 @@ namespace GLGrid
             [global::System.Runtime.InteropServices.In] System.Int32 riid,
             [global::System.Runtime.InteropServices.In] System.Int32 dwOptionsSetMask,
             [global::System.Runtime.InteropServices.In] System.Int32 dwEnabledOptions);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] public virtual extern void add_Click(__GLButton_ClickEventHandler handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] public virtual extern void remove_Click(__GLButton_ClickEventHandler handler);
     }
 }

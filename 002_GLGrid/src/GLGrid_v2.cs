@@ -165,15 +165,16 @@ namespace GLGrid
     }
 
     /// <summary>
-    /// Values are explicit and not contiguous: the first is 0, then 1, then 10. A new member added
-    /// without a value would take 11, so always give one explicitly.
+    /// Values are explicit and not contiguous: the first is 0, then 1, then 10 and 11. A new member
+    /// added without a value would take 12, so always give one explicitly.
     /// </summary>
     [Guid("527631EC-E295-42F3-9C9F-B764D962BA55")]
     public enum SortType
     {
         SortTypeAsInteger,
         SortTypeAsDouble = 1,
-        SortTypeAsString = 10
+        SortTypeAsString = 10,
+        SortLastArrowUp = 11
     }
 
     /// <summary>

@@ -11,7 +11,7 @@ namespace GLGrid
     [ComImport()]
     [Guid("27597C68-FD0F-4F25-89B3-1009958D75D5")]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public interface GLVSlider___v0
+    public interface _GLVSlider
     {
         /// <summary>
         /// The window handle is read-only and returned as a 32-bit int.

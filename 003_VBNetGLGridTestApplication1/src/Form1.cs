@@ -29,6 +29,27 @@ namespace VBNetGLGridTestApplication1
 
 	    private System.ComponentModel.IContainer components;
 
+	/// <summary>
+	/// Sets the grid up for the buttons: a few rows and columns, named so that Sort Test finds
+	/// its keys "A" and "B".
+	/// </summary>
+	private void Form1_Load(object sender, System.EventArgs e) {
+	    short rows = 10;
+	    short cols = 5;
+	    var cellws = "100";
+	    var cellhs = "20";
+	    AxGLGridControl1.Init(ref rows, ref cols, ref cellws, ref cellhs);
+	    for (short col = 1; col <= cols; col++) {
+	        var name = ((char)('A' + col - 1)).ToString();
+	        AxGLGridControl1.set_ColHeaderValue(ref col, ref name);
+	    }
+	}
+
+	private void Button1_Click(object sender, System.EventArgs e) {
+	    var cellrange = AxGLGridControl1.CurrentSelection;
+	    AxGLGridControl1.ShowCellPropertyMenu(ref cellrange);
+	}
+
 	private void Button2_Click(object sender, System.EventArgs e) {
 	    object selectRow = "A";
 	    var selectRowType = default(GLGrid.SortType);
