@@ -114,7 +114,7 @@ namespace VBNetGLGridTestApplication1
             // Form1
             // 
             AutoScaleBaseSize = new global::System.Drawing.Size(6, 15);
-            ClientSize = new global::System.Drawing.Size(770, 303);
+            ClientSize = new global::System.Drawing.Size(934, 303);
             Controls.Add(AxGLGridControl1);
             Controls.Add(Button8);
             Controls.Add(Button7);
