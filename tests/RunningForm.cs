@@ -74,6 +74,12 @@ namespace VBNetGLGridTestApplication1.Tests
             timer.Start();
         }
 
+        public static void ClickButton(Form dialog, string text) =>
+            AllControls(dialog).OfType<Button>().First(b => b.Text == text).PerformClick();
+
+        private static System.Collections.Generic.IEnumerable<Control> AllControls(Control parent) =>
+            parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
+
         public static T Field<T>(Form dialog, string name) where T : Control => (T)dialog.Controls.Find(name, true).Single();
     }
 }

@@ -71,7 +71,17 @@ namespace VBNetGLGridTestApplication1
 	    AxGLGridControl1.SelectionSortMenu();
 	}
 
+	/// <summary>
+	/// Fills every cell of the grid with a random whole number.
+	/// </summary>
 	private void Button4_Click(object sender, System.EventArgs e) {
+	    var random = new System.Random();
+	    for (short row = 1; row <= AxGLGridControl1.get_Rows(); row++) {
+	        for (short col = 1; col <= AxGLGridControl1.get_Cols(); col++) {
+	            var number = random.Next(1000).ToString();
+	            AxGLGridControl1.get_Cell(ref row, ref col).set_text(ref number);
+	        }
+	    }
 	}
 
 	private void Button5_Click(object sender, System.EventArgs e) {

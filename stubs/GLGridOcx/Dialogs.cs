@@ -128,13 +128,16 @@ namespace GLGridOcx
                 var cellFont = dialog.FontChoice("Font", (OleFont)range.get_Font());
                 if (dialog.Ask())
                 {
+                    bool newText = textColor() != range.get_TextColor(), newBack = backColor() != range.get_BackColor(),
+                        newAlign = align() != range.get_TextAlign(), newBorder = border() != first.BorderStyle,
+                        newFont = Format(cellFont()) != Format(range.get_Font());
                     range.Set(c =>
                     {
-                        if (textColor() != range.get_TextColor()) c.TextColor = textColor();
-                        if (backColor() != range.get_BackColor()) c.BackColor = backColor();
-                        if (align() != range.get_TextAlign()) c.TextAlign = align();
-                        if (border() != first.BorderStyle) c.BorderStyle = border();
-                        if (Format(cellFont()) != Format(range.get_Font())) c.Font = cellFont().Clone();
+                        if (newText) c.TextColor = textColor();
+                        if (newBack) c.BackColor = backColor();
+                        if (newAlign) c.TextAlign = align();
+                        if (newBorder) c.BorderStyle = border();
+                        if (newFont) c.Font = cellFont().Clone();
                     });
                 }
             }
@@ -213,8 +216,8 @@ namespace GLGridOcx
                 var type1 = dialog.Choice("Type", SortType.SortLastArrowUp);
                 var ascending1 = dialog.Check("Ascending", true);
                 var key2 = dialog.Choice("Then by", "", new[] { "" }.Concat(names).ToArray());
-                var type2 = dialog.Choice("Type ", SortType.SortLastArrowUp);
-                var ascending2 = dialog.Check("Ascending ", true);
+                var type2 = dialog.Choice("Then type", SortType.SortLastArrowUp);
+                var ascending2 = dialog.Check("Then ascending", true);
                 if (dialog.Ask())
                 {
                     object k1 = (short)(Array.IndexOf(names, key1()) + 1), k2 = key2().Length == 0 ? null : (object)(short)(Array.IndexOf(names, key2()) + 1);
