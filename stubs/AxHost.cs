@@ -71,7 +71,7 @@ namespace System.Windows.Forms
             }
         }
 
-        protected object GetOcx()
+        public object GetOcx()
         {
             return ocx;
         }

@@ -26,6 +26,11 @@ namespace VBNetGLGridTestApplication1.Tests
         public AxGLGridControl Grid => Form.AxGLGridControl1;
 
         /// <summary>
+        /// The control itself, for the members that the wrapper doesn't wrap.
+        /// </summary>
+        public GLGrid.GLGridControl Ocx => (GLGrid.GLGridControl)Grid.GetOcx();
+
+        /// <summary>
         /// The grid control's own window inside the host.
         /// </summary>
         public Control GridWindow => Grid.Controls[0];

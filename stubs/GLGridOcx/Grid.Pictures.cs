@@ -1,11 +1,10 @@
 // Part of the grid control's stand-in: pictures, printing and registration. Slide drawing is a
 // renderer's work and printing needs a device, so both stay plain here: a slide file gets a blank
-// placeholder picture, and a print run draws its page through a preview controller, not a printer.
+// placeholder picture, and a print run draws its page on an image instead of a printer.
 // Register is the control's licence check: this stand-in always refuses it.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using GLGrid;
@@ -95,34 +94,32 @@ namespace GLGridOcx
         }
 
         /// <summary>
-        /// Draws the selection's cells on a page, through a print controller that previews instead
-        /// of printing (there is no printer here); true when the page was drawn.
+        /// Draws the selection's cells on a page, a letter-sized image at 100 dots an inch with
+        /// inch margins, for there is no printer here; true when the page was drawn.
         /// </summary>
         public bool PrintGrid(ref SelectionClass selectiontoprint)
         {
             var range = (Range)selectiontoprint;
-            bool drawn = false;
-            using (var document = new PrintDocument { PrintController = new PreviewPrintController() })
+            var margins = new Rectangle(100, 100, 650, 900);
+            using (var page = new Bitmap(850, 1100))
+            using (var g = Graphics.FromImage(page))
             using (var f = font.ToFont())
             {
-                document.PrintPage += (sender, e) =>
+                g.Clear(Color.White);
+                g.SetClip(margins);
+                int y = margins.Top;
+                for (short r = range.Top; r <= range.Bottom; y += rowHeights[r], r++)
                 {
-                    int y = e.MarginBounds.Top;
-                    for (short r = range.Top; r <= range.Bottom; r++, y += rowHeights[r - 1])
+                    int x = margins.Left;
+                    for (short c = range.Left; c <= range.Right; x += colWidths[c], c++)
                     {
-                        int x = e.MarginBounds.Left;
-                        for (short c = range.Left; c <= range.Right; x += colWidths[c], c++)
-                        {
-                            var bounds = new Rectangle(x, y, colWidths[c], rowHeights[r]);
-                            e.Graphics.DrawRectangle(Pens.Black, bounds);
-                            e.Graphics.DrawString((string)GetFormattedText(ref r, ref c), f, Brushes.Black, bounds);
-                        }
+                        var bounds = new Rectangle(x, y, colWidths[c], rowHeights[r]);
+                        g.DrawRectangle(Pens.Black, bounds);
+                        g.DrawString((string)GetFormattedText(ref r, ref c), f, Brushes.Black, bounds);
                     }
-                    drawn = true;
-                };
-                document.Print();
+                }
             }
-            return drawn;
+            return true;
         }
 
         /// <summary>

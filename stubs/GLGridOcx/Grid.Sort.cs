@@ -44,8 +44,7 @@ namespace GLGridOcx
         }
 
         /// <summary>
-        /// The selection, or the whole grid where the selection is a single cell; without the
-        /// fields row.
+        /// The selection, or the whole grid where the selection is a single cell.
         /// </summary>
         private Range SelectionOrAll()
         {

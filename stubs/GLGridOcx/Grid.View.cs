@@ -117,7 +117,14 @@ namespace GLGridOcx
                 var color = cell.Disabled ? SystemColors.GrayText : ColorTranslator.FromOle(cell.TextColor ?? (int)cellTextColor);
                 TextRenderer.DrawText(g, text, f, Rectangle.Inflate(b, -2, 0), color, TextFlags(cell.TextAlign ?? cellTextAlignment) | TextFormatFlags.EndEllipsis);
             }
-            g.DrawRectangle(gridPen, b.X, b.Y, b.Width - 1, b.Height - 1);
+            if (!gridStyle.HasFlag(GridStyle.GridStyleNoHorizontalBorders))
+            {
+                g.DrawLine(gridPen, b.Left, b.Bottom - 1, b.Right - 1, b.Bottom - 1);
+            }
+            if (!gridStyle.HasFlag(GridStyle.GridStyleNoVerticalBorders))
+            {
+                g.DrawLine(gridPen, b.Right - 1, b.Top, b.Right - 1, b.Bottom - 1);
+            }
             var sides = new[] { (b.Left, b.Top, b.Right - 1, b.Top), (b.Left, b.Bottom - 1, b.Right - 1, b.Bottom - 1), (b.Left, b.Top, b.Left, b.Bottom - 1), (b.Right - 1, b.Top, b.Right - 1, b.Bottom - 1) };
             for (int side = 0; side < 4; side++)
             {
