@@ -4,6 +4,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using GLGrid;
+using static GLGridOcx.OleColor;
 
 namespace GLGridOcx
 {
@@ -20,8 +21,6 @@ namespace GLGridOcx
         private static short ButtonCode(MouseButtons b) => (short)(b == MouseButtons.Right ? 2 : b == MouseButtons.Middle ? 4 : 1);
 
         private int Z(int size) => size * zoom / 100;
-
-        private static Color Ole(uint color) => ColorTranslator.FromOle(unchecked((int)color));
 
         internal Rectangle CellBounds(short r, short c)
         {

@@ -5,6 +5,14 @@ using System.Drawing;
 
 namespace GLGridOcx
 {
+    internal static class OleColor
+    {
+        /// <summary>
+        /// An OLE colour (0x00BBGGRR, or a system colour) as a Color.
+        /// </summary>
+        internal static Color Ole(uint color) => ColorTranslator.FromOle(unchecked((int)color));
+    }
+
     public class OleFont : stdole.StdFont
     {
         private string name = "Microsoft Sans Serif";
