@@ -307,6 +307,10 @@ namespace GLGridOcx
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
+            if (rows == 0)
+            {
+                return;
+            }
             int dr = e.KeyCode == Keys.Up ? -1 : e.KeyCode == Keys.Down ? 1 : 0;
             int dc = e.KeyCode == Keys.Left ? -1 : e.KeyCode == Keys.Right ? 1 : 0;
             if (dr != 0 || dc != 0)
@@ -342,11 +346,11 @@ namespace GLGridOcx
         /// </summary>
         private void Type(Func<string, string> edit)
         {
-            var cell = cells[row, col];
-            if (rows == 0 || cell.Disabled)
+            if (rows == 0 || cells[row, col].Disabled)
             {
                 return;
             }
+            var cell = cells[row, col];
             Change(() => cell.Text = edit(cell.Text));
             FireChanged(row, col);
         }
