@@ -93,9 +93,6 @@ namespace GLGridOcx
 
         private int IndexOf(string text) => items.FindIndex(i => string.Join(" ", i) == text);
 
-        private static string[] Fields(object item) =>
-            item is IEnumerable fields && !(item is string) ? fields.Cast<object>().Select(Convert.ToString).ToArray() : new[] { Convert.ToString(item) };
-
         /// <summary>
         /// A list-type box takes no typing into its text: a key chooses an item.
         /// </summary>
@@ -107,12 +104,12 @@ namespace GLGridOcx
             items.Clear();
             foreach (var item in (IEnumerable)p0 ?? new object[0])
             {
-                items.Add(Fields(item));
+                items.Add(ListSelectControl.Fields(item));
             }
             listIndex = -1;
         }
 
-        public object get_List() => items.Select(i => string.Join(" ", i)).ToArray();
+        public object get_List() => Enumerable.Range(0, items.Count).Select(ItemText).ToArray();
         public void set_ListExtensible(ref bool p0) => listExtensible = p0;
         public bool get_ListExtensible() => listExtensible;
 
@@ -147,7 +144,7 @@ namespace GLGridOcx
         /// </summary>
         public object AddItem(ref string sitem, ref short pos) => Insert(new[] { sitem ?? "" }, pos);
 
-        public object AddFieldsItem(ref object sitem, ref short pos) => Insert(Fields(sitem), pos);
+        public object AddFieldsItem(ref object sitem, ref short pos) => Insert(ListSelectControl.Fields(sitem), pos);
 
         private short Insert(string[] fields, short pos)
         {

@@ -54,7 +54,7 @@ namespace GLGridOcx
                     pictures.Add(PictureName, new OlePicture(new Bitmap(stream)));
                 }
             }
-            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException)
+            catch (Exception e) when (IsFileError(e))
             {
                 return false;
             }
@@ -79,7 +79,7 @@ namespace GLGridOcx
                     }
                 }
             }
-            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException)
+            catch (Exception e) when (IsFileError(e))
             {
                 return false;
             }

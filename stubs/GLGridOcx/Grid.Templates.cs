@@ -63,6 +63,12 @@ namespace GLGridOcx
             return type.IsEnum ? Enum.Parse(type, value) : Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
         }
 
+        /// <summary>
+        /// The errors of a file that is missing, unreadable, unwritable or wrongly named.
+        /// </summary>
+        private static bool IsFileError(Exception e) =>
+            e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException;
+
         private static FieldInfo GridField(string name) => typeof(GridControl).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
 
         public bool SaveTemplate(ref string filename)
@@ -95,7 +101,7 @@ namespace GLGridOcx
                 File.WriteAllLines(filename, lines);
                 return true;
             }
-            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException)
+            catch (Exception e) when (IsFileError(e))
             {
                 return false;
             }
@@ -161,18 +167,14 @@ namespace GLGridOcx
                 {
                     return false;
                 }
-                var all = apply.ToList();
-                apply.Clear();
-                apply.Add(() =>
+                apply.Insert(0, () =>
                 {
                     cells = new CellData[1, 1];
                     rows = cols = 0;
                     Reinit(ref newRows, ref newCols, ref widths, ref heights);
                 });
-                apply.AddRange(all);
             }
-            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is FormatException
-                || e is OverflowException || e is InvalidOperationException || e is IndexOutOfRangeException || e is NotSupportedException)
+            catch (Exception e) when (IsFileError(e) || e is FormatException || e is OverflowException || e is InvalidOperationException || e is IndexOutOfRangeException)
             {
                 return false;
             }

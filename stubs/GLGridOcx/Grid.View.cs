@@ -62,7 +62,7 @@ namespace GLGridOcx
                 {
                     for (short c = firstCol; c <= cols && CellBounds(r, c).Left < Width; c++)
                     {
-                        PaintCell(g, r, c, gridPen);
+                        PaintCell(g, r, c, gridPen, headFont);
                     }
                 }
                 var corner = new Rectangle(0, 0, Z(rowsHeaderWidth), Z(colsHeaderHeight));
@@ -95,7 +95,7 @@ namespace GLGridOcx
             TextRenderer.DrawText(g, text, f, b, Ole(headForeColor), TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
         }
 
-        private void PaintCell(Graphics g, short r, short c, Pen gridPen)
+        private void PaintCell(Graphics g, short r, short c, Pen gridPen, Font gridFont)
         {
             var cell = cells[r, c];
             var b = CellBounds(r, c);
@@ -111,10 +111,10 @@ namespace GLGridOcx
                 g.DrawImage(picture.Image, Aligned(inner, size, cell.PictureAlign));
             }
             var text = (string)GetFormattedText(ref r, ref c);
-            using (var f = (cell.Font ?? font).ToFont(zoom / 100f))
+            using (var own = cell.Font?.ToFont(zoom / 100f))
             {
                 var color = cell.Disabled ? SystemColors.GrayText : ColorTranslator.FromOle(cell.TextColor ?? (int)cellTextColor);
-                TextRenderer.DrawText(g, text, f, Rectangle.Inflate(b, -2, 0), color, TextFlags(cell.TextAlign ?? cellTextAlignment) | TextFormatFlags.EndEllipsis);
+                TextRenderer.DrawText(g, text, own ?? gridFont, Rectangle.Inflate(b, -2, 0), color, TextFlags(cell.TextAlign ?? cellTextAlignment) | TextFormatFlags.EndEllipsis);
             }
             if (!gridStyle.HasFlag(GridStyle.GridStyleNoHorizontalBorders))
             {
@@ -180,21 +180,22 @@ namespace GLGridOcx
             Scroll(ref rot, ref key);
         }
 
+        /// <summary>
+        /// Whether a point in a header cell lies on the edge that resizes its column or row.
+        /// </summary>
+        private bool OnColumnEdge(Point p, int r, int c) => r == 0 && c > 0 && resizableCols && p.X > CellBounds(firstRow, (short)c).Right - 4;
+
+        private bool OnRowEdge(Point p, int r, int c) => c == 0 && r > 0 && resizableRows && p.Y > CellBounds((short)r, firstCol).Bottom - 4;
+
         protected override void OnMouseDown(MouseEventArgs e)
         {
             Focus();
             HitTest(e.Location, out int r, out int c);
-            resizingCol = resizingRow = 0;
-            if (r == 0 && c > 0 && resizableCols && e.X > CellBounds(firstRow, (short)c).Right - 4)
+            resizingCol = OnColumnEdge(e.Location, r, c) ? c : 0;
+            resizingRow = OnRowEdge(e.Location, r, c) ? r : 0;
+            if (resizingCol > 0 || resizingRow > 0)
             {
-                resizingCol = c;
-                resizeFrom = e.X;
-                return;
-            }
-            if (c == 0 && r > 0 && resizableRows && e.Y > CellBounds((short)r, firstCol).Bottom - 4)
-            {
-                resizingRow = r;
-                resizeFrom = e.Y;
+                resizeFrom = resizingCol > 0 ? e.X : e.Y;
                 return;
             }
             pressRow = (short)r;
@@ -243,8 +244,7 @@ namespace GLGridOcx
                     Select(range);
                 }
             }
-            Cursor = r == 0 && c > 0 && resizableCols && e.X > CellBounds(firstRow, (short)c).Right - 4 ? Cursors.VSplit
-                : c == 0 && r > 0 && resizableRows && e.Y > CellBounds((short)r, firstCol).Bottom - 4 ? Cursors.HSplit : Cursors.Default;
+            Cursor = OnColumnEdge(e.Location, r, c) ? Cursors.VSplit : OnRowEdge(e.Location, r, c) ? Cursors.HSplit : Cursors.Default;
             var tip = r > 0 && c > 0 ? cells[r, c].TextToolTip : "";
             if (tip != shownTip)
             {

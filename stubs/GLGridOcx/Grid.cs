@@ -292,7 +292,7 @@ namespace GLGridOcx
 
         public _IRangeClass get_RangeSelection(ref short Left, ref short Top, ref short Right, ref short Bottom)
         {
-            return new Range(this, Checked(Left, cols, "Left"), Checked(Top, rows, "Top"), Checked(Right, cols, "Right"), Checked(Bottom, rows, "Bottom"));
+            return CheckedRange(Left, Top, Right, Bottom);
         }
 
         public _IRangeClass CurrentSelection => (Range)Selection;
@@ -305,7 +305,7 @@ namespace GLGridOcx
             set
             {
                 var range = (Range)value;
-                Select(new Range(this, Checked(range.Left, cols, "Left"), Checked(range.Top, rows, "Top"), Checked(range.Right, cols, "Right"), Checked(range.Bottom, rows, "Bottom")));
+                Select(CheckedRange(range.Left, range.Top, range.Right, range.Bottom));
             }
         }
 
@@ -327,7 +327,12 @@ namespace GLGridOcx
         /// </summary>
         public void SelectRange(ref short Left, ref short Top, ref short Right, ref short Bottom)
         {
-            Select(new Range(this, Checked(Left, cols, "Left"), Checked(Top, rows, "Top"), Checked(Right, cols, "Right"), Checked(Bottom, rows, "Bottom")));
+            Select(CheckedRange(Left, Top, Right, Bottom));
+        }
+
+        private Range CheckedRange(short left, short top, short right, short bottom)
+        {
+            return new Range(this, Checked(left, cols, "Left"), Checked(top, rows, "Top"), Checked(right, cols, "Right"), Checked(bottom, rows, "Bottom"));
         }
 
         internal void Select(Range range)

@@ -51,15 +51,19 @@ namespace GLGridOcx
             get => items.Select(i => string.Join(" ", i)).ToArray();
             set
             {
-                items = ((IEnumerable)value ?? new object[0]).Cast<object>()
-                    .Select(i => i is IEnumerable fields && !(i is string) ? fields.Cast<object>().Select(Convert.ToString).ToArray() : new[] { Convert.ToString(i) })
-                    .ToArray();
+                items = ((IEnumerable)value ?? new object[0]).Cast<object>().Select(Fields).ToArray();
                 listIndex = (short)Math.Min(listIndex, items.Length - 1);
                 UpdateScroll();
             }
         }
 
         internal int Count => items.Length;
+
+        /// <summary>
+        /// An item's fields: the elements of an array, or the item itself as one field.
+        /// </summary>
+        internal static string[] Fields(object item) =>
+            item is IEnumerable fields && !(item is string) ? fields.Cast<object>().Select(Convert.ToString).ToArray() : new[] { Convert.ToString(item) };
 
         public short ListIndex
         {
@@ -86,7 +90,16 @@ namespace GLGridOcx
 
         public string ColumnsWidth { get; set; } = "";
 
-        private int ItemHeight => TextRenderer.MeasureText("Ag", font.ToFont()).Height + 2;
+        private int ItemHeight
+        {
+            get
+            {
+                using (var f = font.ToFont())
+                {
+                    return TextRenderer.MeasureText("Ag", f).Height + 2;
+                }
+            }
+        }
 
         /// <summary>
         /// Starts the list anew: nothing chosen, the first item at the top.
@@ -137,19 +150,20 @@ namespace GLGridOcx
         {
             e.Graphics.Clear(Ole(backColor));
             var widths = ColumnsWidth.Split(new[] { ';', ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToArray();
+            int itemHeight = ItemHeight;
             using (var f = font.ToFont())
             using (var selected = new SolidBrush(SystemColors.Highlight))
             {
-                for (int i = index1, y = 1; i < items.Length && i < index1 + listMaxLength; i++, y += ItemHeight)
+                for (int i = index1, y = 1; i < items.Length && i < index1 + listMaxLength; i++, y += itemHeight)
                 {
-                    var row = new Rectangle(1, y, Width - 2, ItemHeight);
+                    var row = new Rectangle(1, y, Width - 2, itemHeight);
                     if (i == listIndex)
                     {
                         e.Graphics.FillRectangle(selected, row);
                     }
                     for (int field = 0, x = 2; field < items[i].Length; x += field < widths.Length ? widths[field] : Width, field++)
                     {
-                        TextRenderer.DrawText(e.Graphics, items[i][field], f, new Rectangle(x, y, Width - x, ItemHeight),
+                        TextRenderer.DrawText(e.Graphics, items[i][field], f, new Rectangle(x, y, Width - x, itemHeight),
                             i == listIndex ? SystemColors.HighlightText : Ole(textColor), TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
                     }
                 }

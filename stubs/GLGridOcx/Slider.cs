@@ -13,27 +13,25 @@ namespace GLGridOcx
 {
     public abstract class SliderControl : Control, IConnectionPointContainer
     {
-        private readonly EventSource events;
+        protected readonly EventSource Connections;
         private readonly bool vertical;
         private short scrollMin, scrollMax = 100, value;
         private bool dragging;
 
         protected SliderControl(Type eventInterface, bool vertical)
         {
-            events = new EventSource(eventInterface);
+            Connections = new EventSource(eventInterface);
             this.vertical = vertical;
             DoubleBuffered = true;
             SetStyle(ControlStyles.Selectable, true);
         }
 
-        protected EventSource Connections => events;
-
         protected abstract void FireChange();
 
         protected abstract void FireChanging();
 
-        public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) => events.EnumConnectionPoints(out ppEnum);
-        public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP) => events.FindConnectionPoint(ref riid, out ppCP);
+        public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) => Connections.EnumConnectionPoints(out ppEnum);
+        public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP) => Connections.FindConnectionPoint(ref riid, out ppCP);
 
         public int hWnd => Handle.ToInt32();
 
