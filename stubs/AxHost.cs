@@ -21,6 +21,7 @@ namespace System.Windows.Forms
         protected AxHost(string clsid)
         {
             this.clsid = new Guid(clsid);
+            SetStyle(ControlStyles.Selectable, false); // the control inside is the tab stop
         }
 
         /// <summary>

@@ -36,6 +36,17 @@ namespace VBNetGLGridTestApplication1.Tests
 
         private static Control Window(Control host) => host.Controls[0];
 
+        /// <summary>
+        /// Tab, from anywhere on a form holding one control, stops only at the given window.
+        /// </summary>
+        private void AssertTabStopsOnlyAt(Control stop)
+        {
+            form.SelectNextControl(null, true, true, true, true);
+            Assert.Same(stop, form.ActiveControl);
+            form.SelectNextControl(stop, true, true, true, true);
+            Assert.Same(stop, form.ActiveControl);
+        }
+
         [Fact]
         public void ButtonRaisesClickAndShowsItsText()
         {
@@ -46,6 +57,7 @@ namespace VBNetGLGridTestApplication1.Tests
             ((GLButton___v1)button.GetOcx()).set_text(ref text);
             RunningForm.Click(Window(button), 20, 10);
             Assert.Equal(new[] { "Click" }, raised);
+            AssertTabStopsOnlyAt(Window(button));
             Assert.Equal("Press me", button.get_text());
         }
 
@@ -73,8 +85,7 @@ namespace VBNetGLGridTestApplication1.Tests
             Assert.Equal(1, combo.get_ListIndex());
             Assert.Equal("red", combo.get_text());
             combo.UserControlKeyDown(ref enter, ref none);
-            Assert.Contains("Changed", raised);
-            Assert.Equal("Closed", raised[raised.Count - 1]);
+            Assert.Equal(new[] { "Changed", "Changed", "Closed" }, raised);
 
             short outside = 4, second = 1;
             Assert.Equal(false, combo.RemoveItemPos(ref outside));
@@ -82,6 +93,23 @@ namespace VBNetGLGridTestApplication1.Tests
             Assert.Equal(true, combo.RemoveItemPos(ref second));
             Assert.Equal(3, combo.Count);
             Assert.Equal(-1, combo.get_ListIndex());
+
+            // A list-type box takes no Backspace; the drop-down is as wide as the widest item allows.
+            var ocx = (GLComboBox___v0)combo.GetOcx();
+            var listType = ComboBoxTypeEnum.ListType;
+            ocx.set_ComboBoxType(ref listType);
+            short backspace = 8, f4 = (short)Keys.F4, close = (short)Keys.Escape;
+            var edit = (TextBox)Window(Window(combo));
+            edit.SelectionStart = edit.Text.Length;
+            combo.UserControlKeyPress(ref backspace);
+            Assert.Equal("red", combo.get_text());
+            string longItem = new string('w', 60);
+            ocx.MaxWidth = 250;
+            combo.AddItem(ref longItem, ref end);
+            combo.UserControlKeyDown(ref f4, ref none);
+            Assert.Equal(250, Application.OpenForms[Application.OpenForms.Count - 1].Width);
+            combo.UserControlKeyDown(ref close, ref none);
+            AssertTabStopsOnlyAt(edit);
         }
 
         [Fact]
@@ -100,9 +128,19 @@ namespace VBNetGLGridTestApplication1.Tests
             ocx.UserControlKeyPress(ref hash);
             Assert.Equal(0, hash);
             Assert.Equal("a", ocx.get_text());
+
+            // Typing and Backspace work at the caret.
+            var edit = (TextBox)Window(Window(box));
+            short b = (short)'b', backspace = 8;
+            edit.SelectionStart = 0;
+            ocx.UserControlKeyPress(ref b);
+            Assert.Equal("ba", ocx.get_text());
+            ocx.UserControlKeyPress(ref backspace);
+            Assert.Equal("a", ocx.get_text());
             ocx.UserControlKeyDown(ref enter, ref none);
             ocx.UserControlKeyDown(ref tab, ref none);
-            Assert.Equal(new[] { "Changed", "Closed", "TabClosed" }, raised);
+            Assert.Equal(new[] { "Changed", "Changed", "Changed", "Closed", "TabClosed" }, raised);
+            AssertTabStopsOnlyAt(edit);
         }
 
         [Fact]
@@ -146,6 +184,11 @@ namespace VBNetGLGridTestApplication1.Tests
             Assert.Equal(2, ocx.ListIndex);
             ocx.CloseForm();
             Assert.Equal(new[] { "Closed" }, raised);
+
+            // The chosen item stays among the rows that fit the control's height.
+            ocx.List = new[] { "1", "2", "3", "4", "5", "6", "7", "8", "9", "10" };
+            ocx.ListIndex = 6;
+            Assert.InRange(ocx.ListIndex - ocx.Index1, 0, (window.Height - 2) / itemHeight - 1);
         }
     }
 }

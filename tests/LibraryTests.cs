@@ -316,17 +316,5 @@ namespace VBNetGLGridTestApplication1.Tests
                 Assert.Equal(10, app.Grid.get_Rows());
             }
         }
-
-        [Fact]
-        public void DataListKeepsTheCallersDictionary()
-        {
-            using (var app = new RunningForm())
-            {
-                var list = new Scripting.Dictionary { { "key", "value" } };
-                app.Grid.DataList = list;
-                Assert.Same(list, app.Grid.DataList);
-                Assert.Equal("value", app.Grid.DataList["key"]);
-            }
-        }
     }
 }

@@ -31,6 +31,7 @@ namespace GLGridOcx
             Controls.Add(dropButton);
             edit.TextChanged += (s, e) => events.Fire<__GLComboBox>(sink => sink.Changed());
             dropButton.Click += (s, e) => ToggleDropDown();
+            dropButton.GotFocus += (s, e) => edit.Focus(); // keys go on to the text
             var iid = typeof(__GListSelectControl).GUID;
             list.FindConnectionPoint(ref iid, out var point);
             point.Advise(this, out _);
@@ -63,8 +64,7 @@ namespace GLGridOcx
             list.List = items.ToArray();
             list.ListIndex = listIndex;
             var widest = items.Count == 0 ? 0 : items.Max(i => string.Join(" ", i).Length) * charWidth;
-            list.Width = Math.Min(MaxWidth > 0 ? MaxWidth : int.MaxValue, Math.Max(Width, widest));
-            list.DropDown(this);
+            list.DropDown(this, Math.Min(MaxWidth > 0 ? MaxWidth : int.MaxValue, Math.Max(Width, widest)));
         }
 
         /// <summary>
@@ -125,13 +125,12 @@ namespace GLGridOcx
         }
 
         /// <summary>
-        /// Chooses the item at the index (-1: none), shows its text and raises Changed.
+        /// Chooses the item at the index (-1: none) and shows its text, which raises Changed.
         /// </summary>
         public void set_ListIndex(ref short p0)
         {
             listIndex = (short)Math.Max(-1, Math.Min(items.Count - 1, (int)p0));
             edit.Text = listIndex >= 0 ? ItemText(listIndex) : "";
-            events.Fire<__GLComboBox>(s => s.Changed());
         }
 
         public short get_ListIndex() => listIndex;
@@ -233,7 +232,7 @@ namespace GLGridOcx
         /// </summary>
         public override void UserControlKeyPress(ref short KeyAscii)
         {
-            if (comboBoxType != ComboBoxTypeEnum.ListType || char.IsControl((char)KeyAscii))
+            if (comboBoxType != ComboBoxTypeEnum.ListType)
             {
                 Type(ref KeyAscii);
                 return;

@@ -20,6 +20,7 @@ namespace GLGridOcx
         protected EditControl()
         {
             Controls.Add(edit);
+            SetStyle(ControlStyles.Selectable, false); // the text is the tab stop
             edit.KeyPress += (s, e) =>
             {
                 short key = (short)e.KeyChar;
@@ -105,25 +106,25 @@ namespace GLGridOcx
         public void DeleteText() => edit.Text = "";
 
         /// <summary>
-        /// Types a character into the text: Backspace takes the last one away; a forbidden or other
-        /// control character is refused, and KeyAscii comes back as 0.
+        /// Types a character into the text at the caret, in place of the selection: Backspace takes
+        /// away the selection or the character before the caret; a forbidden or other control
+        /// character is refused, and KeyAscii comes back as 0.
         /// </summary>
         protected void Type(ref short KeyAscii)
         {
             var c = (char)KeyAscii;
+            int at = edit.SelectionStart, length = edit.SelectionLength;
             if (c == '\b')
             {
-                if (edit.Text.Length > 0) edit.Text = edit.Text.Substring(0, edit.Text.Length - 1);
+                if (length == 0 && at > 0) { at--; length = 1; }
             }
             else if (char.IsControl(c) || ForbiddenChars.IndexOf(c) >= 0)
             {
                 KeyAscii = 0;
+                return;
             }
-            else
-            {
-                edit.Text += c;
-            }
-            edit.SelectionStart = edit.Text.Length;
+            edit.Text = edit.Text.Remove(at, length).Insert(at, c == '\b' ? "" : c.ToString());
+            edit.SelectionStart = c == '\b' ? at : at + 1;
         }
 
         /// <summary>

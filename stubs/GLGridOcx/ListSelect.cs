@@ -114,14 +114,21 @@ namespace GLGridOcx
         public void RepaintControl() => Invalidate();
 
         /// <summary>
-        /// Scrolls so that the chosen item shows.
+        /// Scrolls so that the chosen item shows among the rows that fit the control's height.
         /// </summary>
         public void UpdateScroll()
         {
-            index1 = (short)Math.Max(0, Math.Min(index1, items.Length - listMaxLength));
+            int rows = Math.Max(1, Math.Min(listMaxLength, (Height - 2) / ItemHeight));
+            index1 = (short)Math.Max(0, Math.Min(index1, items.Length - rows));
             if (listIndex >= 0 && listIndex < index1) index1 = listIndex;
-            if (listIndex >= index1 + listMaxLength) index1 = (short)(listIndex - listMaxLength + 1);
+            if (listIndex >= index1 + rows) index1 = (short)(listIndex - rows + 1);
             Invalidate();
+        }
+
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            UpdateScroll();
         }
 
         /// <summary>
@@ -209,10 +216,10 @@ namespace GLGridOcx
         }
 
         /// <summary>
-        /// Shows the list as a drop-down below the given control; a click outside closes it where
-        /// VerifyMouseClickOutside is set.
+        /// Shows the list as a drop-down of the given width below the given control; a click
+        /// outside closes it where VerifyMouseClickOutside is set.
         /// </summary>
-        internal void DropDown(Control owner)
+        internal void DropDown(Control owner, int width)
         {
             var popup = FindForm();
             if (popup == null || popup.Tag != this)
@@ -223,7 +230,7 @@ namespace GLGridOcx
                 popup.Controls.Add(this);
             }
             GlComboActiveHwnd = owner.Handle.ToInt32();
-            popup.Bounds = new Rectangle(owner.PointToScreen(new Point(0, owner.Height)), new Size(owner.Width, Math.Min(items.Length, listMaxLength) * ItemHeight + 2));
+            popup.Bounds = new Rectangle(owner.PointToScreen(new Point(0, owner.Height)), new Size(width, Math.Min(items.Length, listMaxLength) * ItemHeight + 2));
             popup.Show(owner.FindForm());
             Focus();
         }
