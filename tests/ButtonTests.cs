@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -28,6 +29,8 @@ namespace VBNetGLGridTestApplication1.Tests
             using (var app = new RunningForm())
             {
                 short left = 1, top = 1, right = 2, bottom = 2;
+                var topAndBottom = CellBorderStyle.BorderStyletop | CellBorderStyle.BorderStyleBottom;
+                app.Grid.get_Cell(ref top, ref left).set_BorderStyle(ref topAndBottom);
                 app.Grid.SelectRange(ref left, ref top, ref right, ref bottom);
                 RunningForm.WhenDialogShows("Cell Properties", dialog =>
                 {
@@ -38,6 +41,7 @@ namespace VBNetGLGridTestApplication1.Tests
                 short two = 2, three = 3;
                 Assert.Equal(CellAlignment.CellAlignRight, app.Grid.get_Cell(ref two, ref two).get_TextAlign());
                 Assert.Equal(CellAlignment.CellAlignLeft, app.Grid.get_Cell(ref three, ref two).get_TextAlign());
+                Assert.Equal(topAndBottom, app.Grid.get_Cell(ref top, ref left).get_BorderStyle());
 
                 RunningForm.WhenDialogShows("Cell Properties", dialog =>
                 {
@@ -106,6 +110,22 @@ namespace VBNetGLGridTestApplication1.Tests
                 app.Form.Button5.PerformClick();
                 Assert.Equal(12, app.Grid.get_Rows());
                 Assert.Equal(150, app.Grid.get_Zoom());
+
+                // Shrunk while scrolled down to its last row, the grid still paints.
+                for (int i = 0; i < 11; i++)
+                {
+                    RunningForm.Invoke(app.GridWindow, "OnKeyDown", new KeyEventArgs(Keys.Down));
+                }
+                RunningForm.WhenDialogShows("Grid Properties", dialog =>
+                {
+                    RunningForm.Field<NumericUpDown>(dialog, "Rows").Value = 2;
+                    RunningForm.Field<Button>(dialog, "OK").PerformClick();
+                });
+                app.Form.Button5.PerformClick();
+                using (var page = new Bitmap(app.GridWindow.Width, app.GridWindow.Height))
+                {
+                    app.GridWindow.DrawToBitmap(page, new Rectangle(Point.Empty, page.Size));
+                }
             }
         }
 

@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -37,6 +38,13 @@ namespace VBNetGLGridTestApplication1.Tests
                 int down = -120, ctrl = 2;
                 app.Grid.Scroll(ref down, ref ctrl);
                 Assert.Equal(90, app.Grid.get_Zoom());
+
+                // A size list that isn't numbers leaves the grid as it was.
+                short two = 2, four = 4;
+                string notNumbers = "abc";
+                Assert.Throws<FormatException>(() => app.Grid.Reinit(ref two, ref two, ref notNumbers, ref heights));
+                Assert.Equal(4, app.Grid.get_Rows());
+                Assert.Equal("", app.Grid.get_Cell(ref four, ref cols).get_text());
             }
         }
 
@@ -56,6 +64,9 @@ namespace VBNetGLGridTestApplication1.Tests
                 Assert.Equal(red, app.Grid.get_Cell(ref two, ref two).get_BackColor());
                 Assert.NotEqual(red, app.Grid.get_Cell(ref three, ref two).get_BackColor());
                 Assert.Equal("3.14", app.Grid.GetFormattedText(ref two, ref one));
+                var hex = "X";
+                range.set_CellFormat(ref hex);
+                Assert.Equal("3.14159", app.Grid.GetFormattedText(ref two, ref one));
                 Select(app, 2, 2, 3, 3);
                 Assert.Equal(4, ((_SelectionClass)app.Grid.CurrentSelection).Count());
                 Assert.Equal((2, 2), (app.Grid.row, app.Grid.col));

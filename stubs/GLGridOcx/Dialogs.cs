@@ -55,7 +55,7 @@ namespace GLGridOcx
         public Func<T> Choice<T>(string label, T value, params T[] choices)
         {
             var box = Field(label, new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList });
-            box.Items.AddRange(choices.Cast<object>().ToArray());
+            box.Items.AddRange(choices.Cast<object>().Append(value).Distinct().ToArray()); // the current value, listed or not
             box.SelectedItem = value;
             return () => (T)box.SelectedItem;
         }

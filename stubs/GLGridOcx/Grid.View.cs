@@ -305,6 +305,18 @@ namespace GLGridOcx
             return (keyData & Keys.KeyCode) >= Keys.Left && (keyData & Keys.KeyCode) <= Keys.Down || base.IsInputKey(keyData);
         }
 
+        /// <summary>
+        /// Scrolls the least that brings the cell into view.
+        /// </summary>
+        private void ShowCell(short r, short c)
+        {
+            firstRow = Math.Min(firstRow, r);
+            firstCol = Math.Min(firstCol, c);
+            while (CellBounds(r, c).Bottom > Height && firstRow < r) firstRow++;
+            while (CellBounds(r, c).Right > Width && firstCol < c) firstCol++;
+            Invalidate();
+        }
+
         protected override void OnKeyDown(KeyEventArgs e)
         {
             if (rows == 0)
@@ -317,11 +329,7 @@ namespace GLGridOcx
             {
                 short r = (short)Math.Max(1, Math.Min(rows, row + dr)), c = (short)Math.Max(1, Math.Min(cols, col + dc));
                 SelectCell(ref r, ref c);
-                firstRow = Math.Min(firstRow, r);
-                firstCol = Math.Min(firstCol, c);
-                while (CellBounds(r, c).Bottom > Height && firstRow < r) firstRow++;
-                while (CellBounds(r, c).Right > Width && firstCol < c) firstCol++;
-                Invalidate();
+                ShowCell(r, c);
             }
             else if (e.KeyCode == Keys.Delete)
             {

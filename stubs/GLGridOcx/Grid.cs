@@ -111,6 +111,8 @@ namespace GLGridOcx
         /// <summary>
         /// Sizes the grid to Rows by Cols, keeping the cells that stay. cellws and cellhs list the
         /// column widths and row heights, separated by ';'; the last one given holds for the rest.
+        /// Both lists are read before anything changes, so a list that isn't numbers leaves the grid
+        /// as it was; the view starts again at the top left, scrolled to show the current cell.
         /// </summary>
         public void Reinit(ref short Rows, ref short Cols, ref string cellws, ref string cellhs)
         {
@@ -118,6 +120,8 @@ namespace GLGridOcx
             {
                 throw new ArgumentOutOfRangeException(Rows < 1 ? "Rows" : "Cols", "A grid has at least one row and one column.");
             }
+            var widths = Sizes(cellws, Cols, 80);
+            var heights = Sizes(cellhs, Rows, 20);
             var newCells = new CellData[Rows + 1, Cols + 1];
             for (int r = 1; r <= Rows; r++)
             {
@@ -129,8 +133,8 @@ namespace GLGridOcx
             cells = newCells;
             colHeaders = Resized(colHeaders, Cols, c => ColumnName(c));
             rowHeaders = Resized(rowHeaders, Rows, r => r.ToString());
-            colWidths = Sizes(cellws, Cols, 80);
-            rowHeights = Sizes(cellhs, Rows, 20);
+            colWidths = widths;
+            rowHeights = heights;
             rows = Rows;
             cols = Cols;
             undo.Clear();
@@ -138,6 +142,8 @@ namespace GLGridOcx
             row = Math.Min(row, rows);
             col = Math.Min(col, cols);
             SelectCell(ref row, ref col);
+            firstRow = firstCol = 1;
+            ShowCell(row, col);
         }
 
         private static string ColumnName(int c)
@@ -358,14 +364,22 @@ namespace GLGridOcx
 
         /// <summary>
         /// The cell's text through its format: a number formatted as the format string says (as
-        /// .NET's numeric and custom formats read it), any other text as it is.
+        /// .NET's numeric and custom formats read it), any other text, or a number in a format that
+        /// .NET refuses for numbers, as it is.
         /// </summary>
         public object GetFormattedText(ref short Row, ref short Col)
         {
             var cell = CellAt(Row, Col);
             if (cell.CellFormat.Length > 0 && double.TryParse(cell.Text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var number))
             {
-                return number.ToString(cell.CellFormat, System.Globalization.CultureInfo.InvariantCulture);
+                try
+                {
+                    return number.ToString(cell.CellFormat, System.Globalization.CultureInfo.InvariantCulture);
+                }
+                catch (FormatException)
+                {
+                    // .NET refuses this format for a number: the text stays as it is.
+                }
             }
             return cell.Text;
         }
