@@ -157,6 +157,16 @@ namespace VBNetGLGridTestApplication1.Tests
                 app.Form.Button7.PerformClick();
                 Assert.Equal("kept", app.Text(1, 1));
                 Assert.Equal(red, app.Grid.get_Cell(ref one, ref one).get_BackColor());
+
+                // Cancelled, neither dialog saves or loads the file that was chosen last time.
+                app.SetText(1, 1, "edited");
+                var saved = File.ReadAllText(path);
+                RunningForm.WhenDialogShows("Save As", dialog => RunningForm.ClickButton(dialog, "Cancel"));
+                app.Form.Button8.PerformClick();
+                Assert.Equal(saved, File.ReadAllText(path));
+                RunningForm.WhenDialogShows("Open", dialog => RunningForm.ClickButton(dialog, "Cancel"));
+                app.Form.Button7.PerformClick();
+                Assert.Equal("edited", app.Text(1, 1));
             }
         }
     }

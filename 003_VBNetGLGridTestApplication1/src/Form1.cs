@@ -89,14 +89,14 @@ namespace VBNetGLGridTestApplication1
 	}
 
 	private void Button7_Click(object sender, System.EventArgs e) {
-	    OpenFileDialog1.ShowDialog();
+	    if (OpenFileDialog1.ShowDialog() != DialogResult.OK) return;
 	    var FileName = OpenFileDialog1.FileName;
 	    // The file name is copied into a local because a property cannot be passed by ref.
 	    AxGLGridControl1.LoadTemplate(ref FileName);
 	}
 
 	private void Button8_Click(object sender, System.EventArgs e) {
-	    SaveFileDialog1.ShowDialog();
+	    if (SaveFileDialog1.ShowDialog() != DialogResult.OK) return;
 	    var FileName = SaveFileDialog1.FileName;
 	    AxGLGridControl1.SaveTemplate(ref FileName);
 
