@@ -45,8 +45,7 @@ namespace AxGLGrid
 		{
 			get
 			{
-				// The cast to object makes this a plain reference test against null.
-				if ((object)this.ocx == null)
+				if (this.ocx == null)
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TextZoom", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
@@ -54,7 +53,7 @@ namespace AxGLGrid
 			}
 			set
 			{
-				if ((object)this.ocx == null)
+				if (this.ocx == null)
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TextZoom", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
@@ -68,7 +67,7 @@ namespace AxGLGrid
 		{
 			get
 			{
-				if ((object)this.ocx == null)
+				if (this.ocx == null)
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MaxWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
@@ -76,7 +75,7 @@ namespace AxGLGrid
 			}
 			set
 			{
-				if ((object)this.ocx == null)
+				if (this.ocx == null)
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MaxWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
@@ -90,7 +89,7 @@ namespace AxGLGrid
 		{
 			get
 			{
-				if ((object)this.ocx == null)
+				if (this.ocx == null)
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MaxHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
@@ -98,7 +97,7 @@ namespace AxGLGrid
 			}
 			set
 			{
-				if ((object)this.ocx == null)
+				if (this.ocx == null)
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MaxHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
@@ -112,7 +111,7 @@ namespace AxGLGrid
 		{
 			get
 			{
-				if ((object)this.ocx == null)
+				if (this.ocx == null)
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ResizeWithoutFocus", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
@@ -120,7 +119,7 @@ namespace AxGLGrid
 			}
 			set
 			{
-				if ((object)this.ocx == null)
+				if (this.ocx == null)
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ResizeWithoutFocus", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
@@ -134,7 +133,7 @@ namespace AxGLGrid
 		{
 			get
 			{
-				if ((object)this.ocx == null)
+				if (this.ocx == null)
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ForbiddenChars", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
@@ -142,7 +141,7 @@ namespace AxGLGrid
 			}
 			set
 			{
-				if ((object)this.ocx == null)
+				if (this.ocx == null)
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ForbiddenChars", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
@@ -156,7 +155,7 @@ namespace AxGLGrid
 		{
 			get
 			{
-				if ((object)this.ocx == null)
+				if (this.ocx == null)
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowOthers", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
@@ -164,7 +163,7 @@ namespace AxGLGrid
 			}
 			set
 			{
-				if ((object)this.ocx == null)
+				if (this.ocx == null)
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowOthers", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
@@ -182,7 +181,7 @@ namespace AxGLGrid
 		{
 			get
 			{
-				if ((object)this.ocx == null)
+				if (this.ocx == null)
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Count", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
@@ -198,12 +197,11 @@ namespace AxGLGrid
 
 		public virtual short get_ListIndex()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ListIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.get_ListIndex();
-			return result;
+			return ocx.get_ListIndex();
 		}
 
 		/// <summary>
@@ -212,42 +210,38 @@ namespace AxGLGrid
 		/// </summary>
 		public virtual object AddItem(ref string sitem, ref short pos)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object result = ocx.AddItem(ref sitem, ref pos);
-			return result;
+			return ocx.AddItem(ref sitem, ref pos);
 		}
 
 		public virtual object RemoveItem(ref string sitem)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RemoveItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object result = ocx.RemoveItem(ref sitem);
-			return result;
+			return ocx.RemoveItem(ref sitem);
 		}
 
 		public virtual object RemoveItemPos(ref short iitem)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RemoveItemPos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object result = ocx.RemoveItemPos(ref iitem);
-			return result;
+			return ocx.RemoveItemPos(ref iitem);
 		}
 
 		public virtual object Clear()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Clear", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object result = ocx.Clear();
-			return result;
+			return ocx.Clear();
 		}
 
 		/// <summary>
@@ -256,7 +250,7 @@ namespace AxGLGrid
 		/// </summary>
 		public virtual void UserControlKeyDown(ref short keyCode, ref short shift)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UserControlKeyDown", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -268,7 +262,7 @@ namespace AxGLGrid
 		/// </summary>
 		public virtual void RecalcCharsWidth(ref int hDC)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RecalcCharsWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -277,7 +271,7 @@ namespace AxGLGrid
 
 		public virtual void UserControlKeyPress(ref short keyAscii)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UserControlKeyPress", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -292,7 +286,7 @@ namespace AxGLGrid
 		/// </summary>
 		public virtual void Init(ref short width, ref short height)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Init", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -304,8 +298,7 @@ namespace AxGLGrid
 			};
 			// GetMethod looks up Init by name alone, so it relies on that name resolving to a
 			// single method on the interface.
-			System.Type typeFromHandle = typeof(GLGrid.GLComboBox___v0);
-			System.Reflection.MethodInfo method = typeFromHandle.GetMethod("Init");
+			System.Reflection.MethodInfo method = typeof(GLGrid.GLComboBox___v0).GetMethod("Init");
 			method.Invoke(ocx, _p);
 			// Unboxing needs the slot to still hold a short. Any other type written there throws
 			// InvalidCastException.
@@ -318,7 +311,7 @@ namespace AxGLGrid
 		/// </summary>
 		public virtual void Init(ref short width, ref short height, ref GLGrid.GLGridControl cnt)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Init", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -327,22 +320,20 @@ namespace AxGLGrid
 
 		public virtual short get_ListMaxLength()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ListMaxLength", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.get_ListMaxLength();
-			return result;
+			return ocx.get_ListMaxLength();
 		}
 
 		public virtual GLGrid.ComboBoxTypeEnum get_ComboBoxType()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ComboBoxType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			GLGrid.ComboBoxTypeEnum result = ocx.get_ComboBoxType();
-			return result;
+			return ocx.get_ComboBoxType();
 		}
 
 		/// <summary>
@@ -351,32 +342,29 @@ namespace AxGLGrid
 		/// </summary>
 		public virtual System.Drawing.Color get_BorderColor()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_BorderColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			uint oleColor = ocx.get_BorderColor();
-			return System.Windows.Forms.AxHost.GetColorFromOleColor(oleColor);
+			return System.Windows.Forms.AxHost.GetColorFromOleColor(ocx.get_BorderColor());
 		}
 
 		public virtual System.Drawing.Color get_BackColor()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_BackColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			uint oleColor = ocx.get_BackColor();
-			return System.Windows.Forms.AxHost.GetColorFromOleColor(oleColor);
+			return System.Windows.Forms.AxHost.GetColorFromOleColor(ocx.get_BackColor());
 		}
 
 		public virtual System.Drawing.Color get_BorderStyle()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_BorderStyle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			uint oleColor = ocx.get_BorderStyle();
-			return System.Windows.Forms.AxHost.GetColorFromOleColor(oleColor);
+			return System.Windows.Forms.AxHost.GetColorFromOleColor(ocx.get_BorderStyle());
 		}
 
 		/// <summary>
@@ -385,22 +373,20 @@ namespace AxGLGrid
 		/// </summary>
 		public virtual System.Drawing.Font get_Font()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Font", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			stdole.StdFont pVar = ocx.get_Font();
-			return System.Windows.Forms.AxHost.GetFontFromIFont(pVar);
+			return System.Windows.Forms.AxHost.GetFontFromIFont(ocx.get_Font());
 		}
 
 		public virtual string get_text()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_text", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.get_text();
-			return result;
+			return ocx.get_text();
 		}
 
 		/// <summary>
@@ -408,62 +394,56 @@ namespace AxGLGrid
 		/// </summary>
 		public virtual object get_List()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_List", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object result = ocx.get_List();
-			return result;
+			return ocx.get_List();
 		}
 
 		public virtual bool get_ListExtensible()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ListExtensible", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool result = ocx.get_ListExtensible();
-			return result;
+			return ocx.get_ListExtensible();
 		}
 
 		public virtual VBRUN.AlignmentConstants get_TextAlign()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_TextAlign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			VBRUN.AlignmentConstants result = ocx.get_TextAlign();
-			return result;
+			return ocx.get_TextAlign();
 		}
 
 		public virtual System.Drawing.Color get_TextColor()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_TextColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			uint oleColor = ocx.get_TextColor();
-			return System.Windows.Forms.AxHost.GetColorFromOleColor(oleColor);
+			return System.Windows.Forms.AxHost.GetColorFromOleColor(ocx.get_TextColor());
 		}
 
 		public virtual short get_Left()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Left", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.get_Left();
-			return result;
+			return ocx.get_Left();
 		}
 
 		public virtual short get_Top()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Top", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.get_Top();
-			return result;
+			return ocx.get_Top();
 		}
 
 		/// <summary>
@@ -591,7 +571,7 @@ namespace AxGLGrid
 		{
 			get
 			{
-				if ((object)this.ocx == null)
+				if (this.ocx == null)
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PictureVisible", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
@@ -599,7 +579,7 @@ namespace AxGLGrid
 			}
 			set
 			{
-				if ((object)this.ocx == null)
+				if (this.ocx == null)
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PictureVisible", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
@@ -613,7 +593,7 @@ namespace AxGLGrid
 		{
 			get
 			{
-				if ((object)this.ocx == null)
+				if (this.ocx == null)
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PictureAutoResizable", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
@@ -621,7 +601,7 @@ namespace AxGLGrid
 			}
 			set
 			{
-				if ((object)this.ocx == null)
+				if (this.ocx == null)
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PictureAutoResizable", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
@@ -636,42 +616,38 @@ namespace AxGLGrid
 
 		public virtual VBRUN.AlignmentConstants get_TextAlignment()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_TextAlignment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			VBRUN.AlignmentConstants result = ocx.get_TextAlignment();
-			return result;
+			return ocx.get_TextAlignment();
 		}
 
 		public virtual string get_text()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_text", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.get_text();
-			return result;
+			return ocx.get_text();
 		}
 
 		public virtual System.Drawing.Color get_TextColor()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_TextColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			uint oleColor = ocx.get_TextColor();
-			return System.Windows.Forms.AxHost.GetColorFromOleColor(oleColor);
+			return System.Windows.Forms.AxHost.GetColorFromOleColor(ocx.get_TextColor());
 		}
 
 		public virtual System.Drawing.Color get_BorderColor()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_BorderColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			uint oleColor = ocx.get_BorderColor();
-			return System.Windows.Forms.AxHost.GetColorFromOleColor(oleColor);
+			return System.Windows.Forms.AxHost.GetColorFromOleColor(ocx.get_BorderColor());
 		}
 
 		/// <summary>
@@ -679,72 +655,65 @@ namespace AxGLGrid
 		/// </summary>
 		public virtual System.Drawing.Image get_Picture()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Picture", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			stdole.StdPicture pVar = ocx.get_Picture();
-			return System.Windows.Forms.AxHost.GetPictureFromIPicture(pVar);
+			return System.Windows.Forms.AxHost.GetPictureFromIPicture(ocx.get_Picture());
 		}
 
 		public virtual System.Drawing.Color get_PictureColor()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PictureColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			uint oleColor = ocx.get_PictureColor();
-			return System.Windows.Forms.AxHost.GetColorFromOleColor(oleColor);
+			return System.Windows.Forms.AxHost.GetColorFromOleColor(ocx.get_PictureColor());
 		}
 
 		public virtual System.Drawing.Font get_Font()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Font", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			stdole.StdFont pVar = ocx.get_Font();
-			return System.Windows.Forms.AxHost.GetFontFromIFont(pVar);
+			return System.Windows.Forms.AxHost.GetFontFromIFont(ocx.get_Font());
 		}
 
 		public virtual System.Drawing.Color get_BackColor()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_BackColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			uint oleColor = ocx.get_BackColor();
-			return System.Windows.Forms.AxHost.GetColorFromOleColor(oleColor);
+			return System.Windows.Forms.AxHost.GetColorFromOleColor(ocx.get_BackColor());
 		}
 
 		public virtual GLGrid.GlButtonStyle get_ButtonStyle()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ButtonStyle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			GLGrid.GlButtonStyle result = ocx.get_ButtonStyle();
-			return result;
+			return ocx.get_ButtonStyle();
 		}
 
 		public virtual string get_TextToolTip()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_TextToolTip", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.get_TextToolTip();
-			return result;
+			return ocx.get_TextToolTip();
 		}
 
 		public virtual System.Drawing.Color get_SelColor()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_SelColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			uint oleColor = ocx.get_SelColor();
-			return System.Windows.Forms.AxHost.GetColorFromOleColor(oleColor);
+			return System.Windows.Forms.AxHost.GetColorFromOleColor(ocx.get_SelColor());
 		}
 
 		/// <summary>
@@ -753,7 +722,7 @@ namespace AxGLGrid
 		/// </summary>
 		public virtual void Refresh()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Refresh", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}

@@ -472,21 +472,17 @@ namespace AxGLGrid
 		/// ref wrapper below.
 		/// </summary>
 		public virtual bool LoadSldFile(ref string filename, ref string pictureName) {
-			bool LoadSldFile_retVal = default(bool);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("LoadSldFile", ActiveXInvokeKind.MethodInvoke);
 			}
-			LoadSldFile_retVal = ocx.LoadSldFile(ref filename, ref pictureName);
-			return LoadSldFile_retVal;
+			return ocx.LoadSldFile(ref filename, ref pictureName);
 		}
 
 		public virtual bool LoadBmpFile(ref string filename, ref string pictureName) {
-			bool LoadBmpFile_retVal = default(bool);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("LoadBmpFile", ActiveXInvokeKind.MethodInvoke);
 			}
-			LoadBmpFile_retVal = ocx.LoadBmpFile(ref filename, ref pictureName);
-			return LoadBmpFile_retVal;
+			return ocx.LoadBmpFile(ref filename, ref pictureName);
 		}
 
 		/// <summary>
@@ -494,12 +490,10 @@ namespace AxGLGrid
 		/// must check the runtime type.
 		/// </summary>
 		public virtual object GetFormattedText(ref short row, ref short col) {
-			object GetFormattedText_retVal = default(object);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("GetFormattedText", ActiveXInvokeKind.MethodInvoke);
 			}
-			GetFormattedText_retVal = ocx.GetFormattedText(ref row, ref col);
-			return GetFormattedText_retVal;
+			return ocx.GetFormattedText(ref row, ref col);
 		}
 
 		public virtual void Scroll(ref int rot, ref int mousekey) {
@@ -542,12 +536,10 @@ namespace AxGLGrid
 		/// The full form, with all three colours passed by reference directly.
 		/// </summary>
 		public virtual bool SetStyle(ref GridStyle gstyle, ref Int32 color1, ref Int32 color2, ref Int32 color3) {
-			bool SetStyle_retVal = default(bool);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("SetStyle", ActiveXInvokeKind.MethodInvoke);
 			}
-			SetStyle_retVal = ocx.SetStyle(ref gstyle, ref color1, ref color2, ref color3);
-			return SetStyle_retVal;
+			return ocx.SetStyle(ref gstyle, ref color1, ref color2, ref color3);
 		}
 
 		/// <summary>
@@ -555,12 +547,10 @@ namespace AxGLGrid
 		/// EnableViewScroll value.
 		/// </summary>
 		public virtual bool get_EnableViewScroll() {
-			bool get_EnableViewScroll_retVal = default(bool);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_EnableViewScroll", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_EnableViewScroll_retVal = ocx.get_EnableViewScroll();
-			return get_EnableViewScroll_retVal;
+			return ocx.get_EnableViewScroll();
 		}
 
 		public virtual void ShowGridStyleMenu() {
@@ -575,12 +565,10 @@ namespace AxGLGrid
 		/// matched.
 		/// </summary>
 		public virtual object SelectionSearch(ref object key1, ref SearchType srctype) {
-			object SelectionSearch_retVal = default(object);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("SelectionSearch", ActiveXInvokeKind.MethodInvoke);
 			}
-			SelectionSearch_retVal = ocx.SelectionSearch(ref key1, ref srctype);
-			return SelectionSearch_retVal;
+			return ocx.SelectionSearch(ref key1, ref srctype);
 		}
 
 		/// <summary>
@@ -588,30 +576,24 @@ namespace AxGLGrid
 		/// SelectionClass reference.
 		/// </summary>
 		public virtual bool PrintGrid(ref SelectionClass selectiontoprint) {
-			bool PrintGrid_retVal = default(bool);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("PrintGrid", ActiveXInvokeKind.MethodInvoke);
 			}
-			PrintGrid_retVal = ocx.PrintGrid(ref selectiontoprint);
-			return PrintGrid_retVal;
+			return ocx.PrintGrid(ref selectiontoprint);
 		}
 
 		public virtual bool get_ResizableRows() {
-			bool get_ResizableRows_retVal = default(bool);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_ResizableRows", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_ResizableRows_retVal = ocx.get_ResizableRows();
-			return get_ResizableRows_retVal;
+			return ocx.get_ResizableRows();
 		}
 
 		public virtual bool get_EnableMouseZoom() {
-			bool get_EnableMouseZoom_retVal = default(bool);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_EnableMouseZoom", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_EnableMouseZoom_retVal = ocx.get_EnableMouseZoom();
-			return get_EnableMouseZoom_retVal;
+			return ocx.get_EnableMouseZoom();
 		}
 
 		/// <summary>
@@ -619,33 +601,27 @@ namespace AxGLGrid
 		/// Init and Reinit take in cellws.
 		/// </summary>
 		public virtual string get_ColWidths() {
-			string get_ColWidths_retVal = default(string);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_ColWidths", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_ColWidths_retVal = ocx.get_ColWidths();
-			return get_ColWidths_retVal;
+			return ocx.get_ColWidths();
 		}
 
 		public virtual string get_RowHeights() {
-			string get_RowHeights_retVal = default(string);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_RowHeights", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_RowHeights_retVal = ocx.get_RowHeights();
-			return get_RowHeights_retVal;
+			return ocx.get_RowHeights();
 		}
 
 		/// <summary>
 		/// Widths and heights are shorts on both sides, so values are limited to the 16-bit range.
 		/// </summary>
 		public virtual short get_ColWidth(ref short col) {
-			short get_ColWidth_retVal = default(short);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_ColWidth", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_ColWidth_retVal = ocx.get_ColWidth(ref col);
-			return get_ColWidth_retVal;
+			return ocx.get_ColWidth(ref col);
 		}
 
 		public virtual void set_ColWidth(ref short col, ref short param0) {
@@ -656,12 +632,10 @@ namespace AxGLGrid
 		}
 
 		public virtual short get_RowHeight(ref short row) {
-			short get_RowHeight_retVal = default(short);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_RowHeight", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_RowHeight_retVal = ocx.get_RowHeight(ref row);
-			return get_RowHeight_retVal;
+			return ocx.get_RowHeight(ref row);
 		}
 
 		public virtual void set_RowHeight(ref short row, ref short param0) {
@@ -742,12 +716,10 @@ namespace AxGLGrid
 		/// object.
 		/// </summary>
 		public virtual object Register(ref string serial, ref string name, ref string key) {
-			object Register_retVal = default(object);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("Register", ActiveXInvokeKind.MethodInvoke);
 			}
-			Register_retVal = ocx.Register(ref serial, ref name, ref key);
-			return Register_retVal;
+			return ocx.Register(ref serial, ref name, ref key);
 		}
 
 		public virtual void Undo() {
@@ -812,7 +784,7 @@ namespace AxGLGrid
 			}
 			// Type.Missing marks key2 as omitted to the COM call instead of passing null. The
 			// array order must match the parameter order of the six-argument method.
-			Args = new object[] { key1, (object)type1, (object)ascending1, Type.Missing, (object)default(SortType), (object)false };
+			Args = new object[] { key1, type1, ascending1, Type.Missing, default(SortType), false };
 			targetType = typeof(GLGrid.GLGridControl___v0);
 			// Looked up by name only, as in SetStyle. This works only while one SelectionSort is
 			// declared on the interface.
@@ -837,12 +809,10 @@ namespace AxGLGrid
 		/// result untouched.
 		/// </summary>
 		public virtual object SortKey(ref object x, ref object y, ref SortType stype, ref bool ascending) {
-			object SortKey_retVal = default(object);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("SortKey", ActiveXInvokeKind.MethodInvoke);
 			}
-			SortKey_retVal = ocx.SortKey(ref x, ref y, ref stype, ref ascending);
-			return SortKey_retVal;
+			return ocx.SortKey(ref x, ref y, ref stype, ref ascending);
 		}
 
 		/// <summary>
@@ -850,30 +820,24 @@ namespace AxGLGrid
 		/// control.
 		/// </summary>
 		public virtual bool LoadTemplate(ref string filename) {
-			bool LoadTemplate_retVal = default(bool);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("LoadTemplate", ActiveXInvokeKind.MethodInvoke);
 			}
-			LoadTemplate_retVal = ocx.LoadTemplate(ref filename);
-			return LoadTemplate_retVal;
+			return ocx.LoadTemplate(ref filename);
 		}
 
 		public virtual bool SaveTemplate(ref string filename) {
-			bool SaveTemplate_retVal = default(bool);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("SaveTemplate", ActiveXInvokeKind.MethodInvoke);
 			}
-			SaveTemplate_retVal = ocx.SaveTemplate(ref filename);
-			return SaveTemplate_retVal;
+			return ocx.SaveTemplate(ref filename);
 		}
 
 		public virtual bool get_AutoRedraw() {
-			bool get_AutoRedraw_retVal = default(bool);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_AutoRedraw", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_AutoRedraw_retVal = ocx.get_AutoRedraw();
-			return get_AutoRedraw_retVal;
+			return ocx.get_AutoRedraw();
 		}
 
 		public virtual void Refresh() {
@@ -884,71 +848,55 @@ namespace AxGLGrid
 		}
 
 		public virtual _IRangeClass get_Cell(ref short row, ref short col) {
-			_IRangeClass get_Cell_retVal = default(_IRangeClass);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_Cell", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_Cell_retVal = ocx[row, col];
-			return get_Cell_retVal;
+			return ocx[row, col];
 		}
 
 		public virtual _IRangeClass get_RangeSelection(ref short left, ref short top, ref short right, ref short bottom) {
-			_IRangeClass get_RangeSelection_retVal = default(_IRangeClass);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_RangeSelection", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_RangeSelection_retVal = ocx.get_RangeSelection(ref left, ref top, ref right, ref bottom);
-			return get_RangeSelection_retVal;
+			return ocx.get_RangeSelection(ref left, ref top, ref right, ref bottom);
 		}
 
 		/// <summary>
 		/// The control exposes an OLE StdFont. GetFontFromIFont turns it into a managed Font.
 		/// </summary>
 		public virtual Font get_Font() {
-			Font get_Font_retVal = default(Font);
-			stdole.StdFont tempFont;
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_Font", ActiveXInvokeKind.MethodInvoke);
 			}
-			tempFont = ocx.get_Font();
-			get_Font_retVal = GetFontFromIFont(tempFont);
-			return get_Font_retVal;
+			return GetFontFromIFont(ocx.get_Font());
 		}
 
 		public virtual bool get_ShowCellPropertyMenuItem() {
-			bool get_ShowCellPropertyMenuItem_retVal = default(bool);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_ShowCellPropertyMenuItem", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_ShowCellPropertyMenuItem_retVal = ocx.get_ShowCellPropertyMenuItem();
-			return get_ShowCellPropertyMenuItem_retVal;
+			return ocx.get_ShowCellPropertyMenuItem();
 		}
 
 		public virtual bool get_ShowGridPropertyMenuItem() {
-			bool get_ShowGridPropertyMenuItem_retVal = default(bool);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_ShowGridPropertyMenuItem", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_ShowGridPropertyMenuItem_retVal = ocx.get_ShowGridPropertyMenuItem();
-			return get_ShowGridPropertyMenuItem_retVal;
+			return ocx.get_ShowGridPropertyMenuItem();
 		}
 
 		public virtual short get_Cols() {
-			short get_Cols_retVal = default(short);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_Cols", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_Cols_retVal = ocx.get_Cols();
-			return get_Cols_retVal;
+			return ocx.get_Cols();
 		}
 
 		public virtual short get_Rows() {
-			short get_Rows_retVal = default(short);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_Rows", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_Rows_retVal = ocx.get_Rows();
-			return get_Rows_retVal;
+			return ocx.get_Rows();
 		}
 
 		/// <summary>
@@ -956,14 +904,10 @@ namespace AxGLGrid
 		/// colour properties.
 		/// </summary>
 		public virtual System.Drawing.Color get_HeadSelColor() {
-			System.Drawing.Color get_HeadSelColor_retVal = default(System.Drawing.Color);
-			uint tempColor;
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_HeadSelColor", ActiveXInvokeKind.MethodInvoke);
 			}
-			tempColor = ocx.get_HeadSelColor();
-			get_HeadSelColor_retVal = GetColorFromOleColor(tempColor);
-			return get_HeadSelColor_retVal;
+			return GetColorFromOleColor(ocx.get_HeadSelColor());
 		}
 
 		/// <summary>
@@ -977,30 +921,24 @@ namespace AxGLGrid
 		}
 
 		public virtual string get_ColHeaderValue(ref short col) {
-			string get_ColHeaderValue_retVal = default(string);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_ColHeaderValue", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_ColHeaderValue_retVal = ocx.get_ColHeaderValue(ref col);
-			return get_ColHeaderValue_retVal;
+			return ocx.get_ColHeaderValue(ref col);
 		}
 
 		public virtual string get_ColsHeaderValue() {
-			string get_ColsHeaderValue_retVal = default(string);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_ColsHeaderValue", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_ColsHeaderValue_retVal = ocx.get_ColsHeaderValue();
-			return get_ColsHeaderValue_retVal;
+			return ocx.get_ColsHeaderValue();
 		}
 
 		public virtual short get_ColsHeaderHeight() {
-			short get_ColsHeaderHeight_retVal = default(short);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_ColsHeaderHeight", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_ColsHeaderHeight_retVal = ocx.get_ColsHeaderHeight();
-			return get_ColsHeaderHeight_retVal;
+			return ocx.get_ColsHeaderHeight();
 		}
 
 		public virtual void set_RowHeaderValue(ref short row, ref string param0) {
@@ -1011,48 +949,38 @@ namespace AxGLGrid
 		}
 
 		public virtual string get_RowHeaderValue(ref short row) {
-			string get_RowHeaderValue_retVal = default(string);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_RowHeaderValue", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_RowHeaderValue_retVal = ocx.get_RowHeaderValue(ref row);
-			return get_RowHeaderValue_retVal;
+			return ocx.get_RowHeaderValue(ref row);
 		}
 
 		public virtual short get_RowsHeaderWidth() {
-			short get_RowsHeaderWidth_retVal = default(short);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_RowsHeaderWidth", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_RowsHeaderWidth_retVal = ocx.get_RowsHeaderWidth();
-			return get_RowsHeaderWidth_retVal;
+			return ocx.get_RowsHeaderWidth();
 		}
 
 		public virtual string get_RowsHeaderValue() {
-			string get_RowsHeaderValue_retVal = default(string);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_RowsHeaderValue", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_RowsHeaderValue_retVal = ocx.get_RowsHeaderValue();
-			return get_RowsHeaderValue_retVal;
+			return ocx.get_RowsHeaderValue();
 		}
 
 		public virtual bool get_ResizableCols() {
-			bool get_ResizableCols_retVal = default(bool);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_ResizableCols", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_ResizableCols_retVal = ocx.get_ResizableCols();
-			return get_ResizableCols_retVal;
+			return ocx.get_ResizableCols();
 		}
 
 		public virtual short get_Zoom() {
-			short get_Zoom_retVal = default(short);
 			if (ocx == null) {
 				throw new InvalidActiveXStateException("get_Zoom", ActiveXInvokeKind.MethodInvoke);
 			}
-			get_Zoom_retVal = ocx.get_Zoom();
-			return get_Zoom_retVal;
+			return ocx.get_Zoom();
 		}
 
 		/// <summary>

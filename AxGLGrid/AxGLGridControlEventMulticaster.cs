@@ -21,7 +21,7 @@ namespace AxGLGrid
 		public virtual void Click(ref short row, ref short col, ref short button)
 		{
 			__GLGridControl_ClickEvent e = new __GLGridControl_ClickEvent(row, col, button);
-			parent.RaiseOnClickEvent((object)parent, e);
+			parent.RaiseOnClickEvent(parent, e);
 			// Copied back only after the raise, so any row, column or button a handler sets on the
 			// event object reaches the control through the ref parameters.
 			row = e.row;
@@ -32,7 +32,7 @@ namespace AxGLGrid
 		public virtual void Changed(ref short row, ref short col)
 		{
 			__GLGridControl_ChangedEvent e = new __GLGridControl_ChangedEvent(row, col);
-			parent.RaiseOnChanged((object)parent, e);
+			parent.RaiseOnChanged(parent, e);
 			row = e.row;
 			col = e.col;
 		}
@@ -40,7 +40,7 @@ namespace AxGLGrid
 		public virtual void DblClick(ref short row, ref short col, ref short button)
 		{
 			__GLGridControl_DblClickEvent e = new __GLGridControl_DblClickEvent(row, col, button);
-			parent.RaiseOnDblClick((object)parent, e);
+			parent.RaiseOnDblClick(parent, e);
 			row = e.row;
 			col = e.col;
 			button = e.button;
@@ -49,13 +49,13 @@ namespace AxGLGrid
 		public virtual void Initialize()
 		{
 			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnInitialize((object)parent, e);
+			parent.RaiseOnInitialize(parent, e);
 		}
 		
 		public virtual void Terminate()
 		{
 			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnTerminateEvent((object)parent, e);
+			parent.RaiseOnTerminateEvent(parent, e);
 		}
 	}
 }

@@ -21,13 +21,13 @@ namespace AxGLGrid
 		public virtual void Change()
 		{
 			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnChange((object)parent, e);
+			parent.RaiseOnChange(parent, e);
 		}
 		
 		public virtual void Changing()
 		{
 			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnChanging((object)parent, e);
+			parent.RaiseOnChanging(parent, e);
 		}
 	}
 }

@@ -17,7 +17,7 @@ namespace AxGLGrid
 		public virtual void Selected(ref short index)
 		{
 			__GListSelectControl_SelectedEvent e = new __GListSelectControl_SelectedEvent(index);
-			parent.RaiseOnSelected((object)parent, e);
+			parent.RaiseOnSelected(parent, e);
 			// Written back after handlers run, so an index a handler sets on the event object is
 			// what the control receives.
 			index = e.index;
@@ -26,7 +26,7 @@ namespace AxGLGrid
 		public virtual void Closed()
 		{
 			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnClosed((object)parent, e);
+			parent.RaiseOnClosed(parent, e);
 		}
 	}
 }
