@@ -19,13 +19,8 @@ namespace VBNetGLGridTestApplication1
 	    public Form1()
 	    {
 		    Load += Form1_Load;
-	        // The static list is shared, so additions are locked; weak references keep the list
-	        // from holding the form alive.
-	        lock (__ENCList)
-		        __ENCList.Add(new global::System.WeakReference(this));
             InitializeComponent();
 	    }
-        private static System.Collections.Generic.List<global::System.WeakReference> __ENCList = new System.Collections.Generic.List<global::System.WeakReference>();
 
 	    private System.ComponentModel.IContainer components;
 
@@ -51,20 +46,16 @@ namespace VBNetGLGridTestApplication1
 	}
 
 	private void Button2_Click(object sender, System.EventArgs e) {
-	    object selectRow = "A";
-	    var selectRowType = default(GLGrid.SortType);
-	        selectRowType = GLGrid.SortType.SortLastArrowUp;
-	    var selectRowAll = default(bool);
-	        selectRowAll = true;
-	    object actualRow = "B";
-	    var actualRowType = default(GLGrid.SortType);
-	        actualRowType = GLGrid.SortType.SortLastArrowUp;
-	    var actualRowAll = default(bool);
-	        actualRowAll = true;
+	    object key1 = "A";
+	    var type1 = GLGrid.SortType.SortLastArrowUp;
+	    var ascending1 = true;
+	    object key2 = "B";
+	    var type2 = GLGrid.SortType.SortLastArrowUp;
+	    var ascending2 = true;
 	    // SelectionSort takes every argument by ref, so each column name, sort type and flag must
 	    // sit in a local variable, with the column names typed as object, rather than be passed as
 	    // literals.
-	    AxGLGridControl1.SelectionSort(ref selectRow, ref selectRowType, ref selectRowAll, ref actualRow, ref actualRowType, ref actualRowAll);
+	    AxGLGridControl1.SelectionSort(ref key1, ref type1, ref ascending1, ref key2, ref type2, ref ascending2);
 	}
 
 	private void Button3_Click(object sender, System.EventArgs e) {
