@@ -6,7 +6,7 @@ namespace GLGrid
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("C2E0C52D-1751-4F1C-B8DE-A971A83B0830")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface GLButton___v1
     {
         
@@ -214,12 +214,12 @@ namespace GLGrid
     }
     
     /// <summary>
-    /// The _GLComboBox wrapper class.
+    /// The GLComboBox control class.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.ComSourceInterfaces("GLGrid.__GLComboBox\0\0")]
     [System.Runtime.InteropServices.Guid("F1B994FA-0AD1-40E4-8263-2263622B37F2")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(32)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class GLComboBoxClass : _GLComboBox, GLComboBox, __GLComboBox_Event, IObjectSafetyTLB.IObjectSafety
     {

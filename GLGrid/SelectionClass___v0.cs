@@ -177,12 +177,8 @@ namespace GLGrid
         SortLastArrowUp = 11
     }
 
-    /// <summary>
-    /// A TypeLibType of 0x10d0 sets several flag bits at once. Keep the raw value as it stands
-    /// rather than rebuilding it from enum names.
-    /// </summary>
     [ComImport()]
-    [TypeLibType(0x10d0)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("3D99D3B7-5275-4885-88FE-F482C17F1A63")]
     public interface _BitmapClass
     {
@@ -200,7 +196,7 @@ namespace GLGrid
     /// be copied between the two.
     /// </summary>
     [ComImport()]
-    [TypeLibType(0x10d0)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("4C3ADEBA-7F19-4052-81C5-92A4ED760A59")]
     public interface _CellClass
     {
@@ -249,7 +245,7 @@ namespace GLGrid
 
     [ComImport()]
     [Guid("7010FCB5-3E38-4F93-A8EA-9C1AF561AD50")]
-    [TypeLibType(0x10d0)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _GLButton
     {
         /// <summary>

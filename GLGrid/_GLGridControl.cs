@@ -7,7 +7,7 @@ namespace GLGrid {
     /// bound to slots by position. Inserting, removing or reordering any member shifts every later
     /// slot and misroutes calls into the native control.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("A96622B7-D119-4B00-B106-22986B905789")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _GLGridControl {
