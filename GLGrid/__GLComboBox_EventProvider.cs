@@ -24,10 +24,10 @@ namespace GLGrid {
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint tempConnectionPoint2 = null;
-			Guid eventsGuid = new Guid(0xC10E84DE, 0x99D3, 0x4D66, 0xa9, 0xad, 7, 0x90, 0x8d, 240, 5, 130);
-			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out tempConnectionPoint2);
-			m_ConnectionPoint = (IConnectionPoint) tempConnectionPoint2;
+			IConnectionPoint tempConnectionPoint = null;
+			Guid eventsGuid = new Guid("{c10e84de-99d3-4d66-a9ad-07908df00582}");
+			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out tempConnectionPoint);
+			m_ConnectionPoint = tempConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -77,7 +77,7 @@ namespace GLGrid {
 							// Helpers for the other events share this list, and the null check
 							// skips them. A null or unknown Handler matches nothing, so the call
 							// has no effect.
-							if (tempSinkHelper.m_ChangedDelegate != null && (tempSinkHelper.m_ChangedDelegate.Equals(Handler) != false))
+							if (tempSinkHelper.m_ChangedDelegate != null && tempSinkHelper.m_ChangedDelegate.Equals(Handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -140,7 +140,7 @@ namespace GLGrid {
 						do 
 						{
 							__GLComboBox_SinkHelper tempSinkHelper = (__GLComboBox_SinkHelper) m_aEventSinkHelpers[i];
-							if (tempSinkHelper.m_ClosedDelegate != null && (tempSinkHelper.m_ClosedDelegate.Equals(Handler) != false))
+							if (tempSinkHelper.m_ClosedDelegate != null && tempSinkHelper.m_ClosedDelegate.Equals(Handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -199,7 +199,7 @@ namespace GLGrid {
 						do 
 						{
 							__GLComboBox_SinkHelper tempSinkHelper = (__GLComboBox_SinkHelper) m_aEventSinkHelpers[i];
-							if (tempSinkHelper.m_ItemAddedDelegate != null && (tempSinkHelper.m_ItemAddedDelegate.Equals(Handler) != false))
+							if (tempSinkHelper.m_ItemAddedDelegate != null && tempSinkHelper.m_ItemAddedDelegate.Equals(Handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);

@@ -21,10 +21,10 @@ namespace GLGrid {
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint tempConnectionPoint2 = null;
-			Guid eventsGuid = new Guid(0x72523DFE, 0x884F, 0x4C2B, 0x87, 0x3f, 0xb6, 0x24, 0x8c, 0xdb, 0xbd, 0xd3);
-			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out tempConnectionPoint2);
-			m_ConnectionPoint = (IConnectionPoint) tempConnectionPoint2;
+			IConnectionPoint tempConnectionPoint = null;
+			Guid eventsGuid = new Guid("{72523dfe-884f-4c2b-873f-b6248cdbbdd3}");
+			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out tempConnectionPoint);
+			m_ConnectionPoint = tempConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -70,7 +70,7 @@ namespace GLGrid {
 							__GLVSlider_SinkHelper tempSinkHelper = (__GLVSlider_SinkHelper) m_aEventSinkHelpers[i];
 							// Changing helpers sit in the same list and are skipped by the null
 							// check. An unmatched or null Handler leaves everything as it is.
-							if (tempSinkHelper.m_ChangeDelegate != null && (tempSinkHelper.m_ChangeDelegate.Equals(Handler) != false))
+							if (tempSinkHelper.m_ChangeDelegate != null && tempSinkHelper.m_ChangeDelegate.Equals(Handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								// count predates RemoveAt, so a value of 1 means the list is now
@@ -133,7 +133,7 @@ namespace GLGrid {
 						do 
 						{
 							__GLVSlider_SinkHelper tempSinkHelper = (__GLVSlider_SinkHelper) m_aEventSinkHelpers[i];
-							if (tempSinkHelper.m_ChangingDelegate != null && (tempSinkHelper.m_ChangingDelegate.Equals(Handler) != false))
+							if (tempSinkHelper.m_ChangingDelegate != null && tempSinkHelper.m_ChangingDelegate.Equals(Handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);

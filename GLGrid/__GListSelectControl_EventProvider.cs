@@ -21,10 +21,10 @@ namespace GLGrid {
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint tempConnectionPoint2 = null;
-			Guid eventsGuid = new Guid(0x0C0251DA, 0x524A, 0x4B6B, 0xbb, 0xce, 0xd7, 0xb9, 0xf3, 0xe8, 2, 0xae);
-			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out tempConnectionPoint2);
-			m_ConnectionPoint = (IConnectionPoint) tempConnectionPoint2;
+			IConnectionPoint tempConnectionPoint = null;
+			Guid eventsGuid = new Guid("{0c0251da-524a-4b6b-bbce-d7b9f3e802ae}");
+			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out tempConnectionPoint);
+			m_ConnectionPoint = tempConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -71,7 +71,7 @@ namespace GLGrid {
 							__GListSelectControl_SinkHelper tempSinkHelper = (__GListSelectControl_SinkHelper) m_aEventSinkHelpers[i];
 							// Selected and Closed helpers share one list, and the null check skips
 							// the other kind.
-							if (tempSinkHelper.m_SelectedDelegate != null && (tempSinkHelper.m_SelectedDelegate.Equals(Handler) != false))
+							if (tempSinkHelper.m_SelectedDelegate != null && tempSinkHelper.m_SelectedDelegate.Equals(Handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -135,7 +135,7 @@ namespace GLGrid {
 						do 
 						{
 							__GListSelectControl_SinkHelper tempSinkHelper = (__GListSelectControl_SinkHelper) m_aEventSinkHelpers[i];
-							if (tempSinkHelper.m_ClosedDelegate != null && (tempSinkHelper.m_ClosedDelegate.Equals(Handler) != false))
+							if (tempSinkHelper.m_ClosedDelegate != null && tempSinkHelper.m_ClosedDelegate.Equals(Handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
